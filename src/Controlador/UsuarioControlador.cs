@@ -1,0 +1,403 @@
+using System;
+using System.Data;
+using System.Data.SQLite;
+using System.Configuration;
+using System.Collections.Generic;
+using ClinicaDental.Modelo;
+using ClinicaDental.Vista.Alerts;
+using ClinicaDental.Vista.Paciente;
+using System.Windows.Forms;
+
+namespace ClinicaDental.Controlador
+{
+    public class UsuarioControlador
+    {
+        public UsuarioControlador() { }
+
+        private static string Cadena_BD = ConfigurationManager.ConnectionStrings["Cadena_BD"].ConnectionString;
+
+        private static UsuarioControlador _instancia = null;
+        public static UsuarioControlador Instancia
+        {
+            get
+            {
+                if (_instancia == null)
+                {
+                    _instancia = new UsuarioControlador();
+                }
+                return _instancia;
+            }
+        }
+        public void Msg(String msg, Alert.T type)
+        {
+            Alert alert = new Alert();
+            alert.Alerta(msg, type);
+        }
+        public bool login(Usuario obj)
+        {
+            bool r = false;
+            try
+            {
+                using (SQLiteConnection cnx = new SQLiteConnection(Cadena_BD))
+                {
+                    cnx.Open();
+                    String cadena = "SELECT * FROM Usuarios WHERE user=@user AND password=@password";
+                    SQLiteCommand cmd = new SQLiteCommand(cadena, cnx);
+                    cmd.Parameters.Add(new SQLiteParameter("@user", obj.user));
+                    cmd.Parameters.Add(new SQLiteParameter("@password", obj.password));
+                    cmd.CommandType = System.Data.CommandType.Text;
+                    DataTable tabla = new DataTable();
+                    SQLiteDataAdapter adaptador = new SQLiteDataAdapter(cmd);
+                    adaptador.Fill(tabla);
+                    if (tabla.Rows.Count > 0)
+                    {
+                        r = true;
+                    }
+                }
+            }
+            catch (Exception)
+            {
+                Msg("No encontro la Base de Datos", Alert.T.Info);
+            }
+            
+            return r;
+        }
+        public bool GuardarUsuario(Usuario obj)
+        {
+            bool r = true;
+            using (SQLiteConnection cnx = new SQLiteConnection(Cadena_BD))
+            {
+                cnx.Open();
+                String cadena = "insert into Usuarios(nombre, apellido,user,password,correo,clinica) values (@nombre, @apellido,@user,@password,@correo, @clinica)";
+                SQLiteCommand cmd = new SQLiteCommand(cadena, cnx);
+                cmd.Parameters.Add(new SQLiteParameter("@nombre", obj.nombre));
+                cmd.Parameters.Add(new SQLiteParameter("@apellido", obj.apellido));
+                cmd.Parameters.Add(new SQLiteParameter("@user", obj.user));
+                cmd.Parameters.Add(new SQLiteParameter("@password", obj.password));
+                cmd.Parameters.Add(new SQLiteParameter("@correo", obj.correo));
+                cmd.Parameters.Add(new SQLiteParameter("@clinica", obj.clinica));
+                cmd.CommandType = System.Data.CommandType.Text;
+                if (cmd.ExecuteNonQuery() < 1) { r = false; }
+            }
+            return r;
+        }
+
+        public List<Usuario> Listar(string usuario = "", string email = "")
+        {
+            List<Usuario> lista = new List<Usuario>();
+            using (SQLiteConnection cnx = new SQLiteConnection(Cadena_BD))
+            {
+                cnx.Open();
+                String cadena = "";
+                bool filtrar = usuario != "" && email != "";
+                if (filtrar)
+                {
+                    cadena = "select * from Usuarios where user=@user and correo=@correo";
+                }
+                else
+                {
+                    cadena = "select * from Usuarios";
+                }
+                    
+                SQLiteCommand cmd = new SQLiteCommand(cadena, cnx);
+                if (filtrar)
+                {
+                    cmd.Parameters.Add(new SQLiteParameter("@user", usuario));
+                    cmd.Parameters.Add(new SQLiteParameter("@correo", email));
+                }
+                using (SQLiteDataReader dr = cmd.ExecuteReader())
+                {
+                    while (dr.Read())
+                    {
+                        lista.Add(new Usuario { id = int.Parse(dr["id"].ToString()), nombre = dr["nombre"].ToString(), apellido = dr["apellido"].ToString(), user = dr["user"].ToString(), password = dr["password"].ToString(), correo=dr["correo"].ToString(),clinica= dr["clinica"].ToString() });
+                    }
+                }
+            }
+            return lista;
+        }
+        public bool ElimiarUsuario(Usuario obj)
+        {
+            bool r = false;
+            using (SQLiteConnection cnx = new SQLiteConnection(Cadena_BD))
+            {
+
+                cnx.Open();
+                String cadena = "DELETE FROM Usuarios WHERE id=@id";
+                SQLiteCommand cmd = new SQLiteCommand(cadena, cnx);
+                cmd.Parameters.Add(new SQLiteParameter("@id", obj.id));
+                cmd.CommandType = System.Data.CommandType.Text;
+                DataTable tabla = new DataTable();
+                SQLiteDataAdapter adaptador = new SQLiteDataAdapter(cmd);
+                adaptador.Fill(tabla);
+                if (tabla.Rows.Count > 0)
+                {
+                    r = true;
+                }
+            }
+            return r;
+        }
+
+        public bool ElimiarInfo()
+        {
+            if (EliminarAgenda())
+            {
+                Reiniciartabla("Agendar");
+                if (EliminarConsultas())
+                {
+                    Reiniciartabla("Consulta");
+                    if (EliminarPacientes())
+                    {
+                        Reiniciartabla("DatosPaciente");
+                        if (EliminarMontos())
+                        {
+                            Reiniciartabla("Montos");
+                            if (EliminarPagos())
+                            {
+                                Reiniciartabla("Pagos");
+                                if (EliminarPlacas())
+                                {
+                                    Reiniciartabla("Placas");
+                                    if (EliminarPlantillas())
+                                    {
+                                        Reiniciartabla("Plantillas");
+                                        if (EliminarTratamiento())
+                                        {
+                                            Reiniciartabla("Tratamiento");
+                                            if (EliminarTratamientos())
+                                            {
+                                                Reiniciartabla("Tratamientos");
+                                                return true;
+                                            }
+                                            else
+                                                return false;
+                                        }
+                                        else
+                                            return false;
+                                    }
+                                    else
+                                        return false;
+                                }
+                                else
+                                    return false;
+                            }
+                            else
+                                return false;
+                        }
+                        else
+                            return false;
+                    }
+                    else
+                        return false;
+                }
+                else
+                    return false;
+            }
+            else
+                return false;
+        }
+
+        private bool Reiniciartabla(String tabla)
+        {
+            bool r = true;
+            using (SQLiteConnection cnx = new SQLiteConnection(Cadena_BD))
+            {
+
+                cnx.Open();
+                String cadena = "DELETE FROM sqlite_sequence WHERE name = @name;";
+                SQLiteCommand cmd = new SQLiteCommand(cadena, cnx);
+                cmd.Parameters.Add(new SQLiteParameter("@name", tabla));
+                cmd.CommandType = System.Data.CommandType.Text;
+                DataTable tab = new DataTable();
+                SQLiteDataAdapter adaptador = new SQLiteDataAdapter(cmd);
+                adaptador.Fill(tab);
+                if (tab.Rows.Count > 0)
+                {
+                    r = false;
+                }
+            }
+            return r;
+        }
+
+        private bool EliminarPlantillas()
+        {
+            bool r = true;
+            using (SQLiteConnection cnx = new SQLiteConnection(Cadena_BD))
+            {
+
+                cnx.Open();
+                String cadena = "DELETE FROM Plantillas";
+                SQLiteCommand cmd = new SQLiteCommand(cadena, cnx);
+                cmd.CommandType = System.Data.CommandType.Text;
+                DataTable tab = new DataTable();
+                SQLiteDataAdapter adaptador = new SQLiteDataAdapter(cmd);
+                adaptador.Fill(tab);
+                if (tab.Rows.Count > 0)
+                {
+                    r = false;
+                }
+            }
+            return r;
+        }
+        private bool EliminarPlacas()
+        {
+            bool r = true;
+            using (SQLiteConnection cnx = new SQLiteConnection(Cadena_BD))
+            {
+
+                cnx.Open();
+                String cadena = "DELETE FROM Placas";
+                SQLiteCommand cmd = new SQLiteCommand(cadena, cnx);
+                cmd.CommandType = System.Data.CommandType.Text;
+                DataTable tab = new DataTable();
+                SQLiteDataAdapter adaptador = new SQLiteDataAdapter(cmd);
+                adaptador.Fill(tab);
+                if (tab.Rows.Count > 0)
+                {
+                    r = false;
+                }
+            }
+            return r;
+        }
+        private bool EliminarTratamiento()
+        {
+            bool r = true;
+            using (SQLiteConnection cnx = new SQLiteConnection(Cadena_BD))
+            {
+
+                cnx.Open();
+                String cadena = "DELETE FROM Tratamiento";
+                SQLiteCommand cmd = new SQLiteCommand(cadena, cnx);
+                cmd.CommandType = System.Data.CommandType.Text;
+                DataTable tab = new DataTable();
+                SQLiteDataAdapter adaptador = new SQLiteDataAdapter(cmd);
+                adaptador.Fill(tab);
+                if (tab.Rows.Count > 0)
+                {
+                    r = false;
+                }
+            }
+            return r;
+        }
+        private bool EliminarTratamientos()
+        {
+            bool r = true;
+            using (SQLiteConnection cnx = new SQLiteConnection(Cadena_BD))
+            {
+
+                cnx.Open();
+                String cadena = "DELETE FROM Tratamientos";
+                SQLiteCommand cmd = new SQLiteCommand(cadena, cnx);
+                cmd.CommandType = System.Data.CommandType.Text;
+                DataTable tab = new DataTable();
+                SQLiteDataAdapter adaptador = new SQLiteDataAdapter(cmd);
+                adaptador.Fill(tab);
+                if (tab.Rows.Count > 0)
+                {
+                    r = false;
+                }
+            }
+            return r;
+        }
+        private bool EliminarPagos()
+        {
+            bool r = true;
+            using (SQLiteConnection cnx = new SQLiteConnection(Cadena_BD))
+            {
+
+                cnx.Open();
+                String cadena = "DELETE FROM Pagos";
+                SQLiteCommand cmd = new SQLiteCommand(cadena, cnx);
+                cmd.CommandType = System.Data.CommandType.Text;
+                DataTable tab = new DataTable();
+                SQLiteDataAdapter adaptador = new SQLiteDataAdapter(cmd);
+                adaptador.Fill(tab);
+                if (tab.Rows.Count > 0)
+                {
+                    r = false;
+                }
+            }
+            return r;
+        }
+        private bool EliminarMontos()
+        {
+            bool r = true;
+            using (SQLiteConnection cnx = new SQLiteConnection(Cadena_BD))
+            {
+
+                cnx.Open();
+                String cadena = "DELETE FROM Montos";
+                SQLiteCommand cmd = new SQLiteCommand(cadena, cnx);
+                cmd.CommandType = System.Data.CommandType.Text;
+                DataTable tab = new DataTable();
+                SQLiteDataAdapter adaptador = new SQLiteDataAdapter(cmd);
+                adaptador.Fill(tab);
+                if (tab.Rows.Count > 0)
+                {
+                    r = false;
+                }
+            }
+            return r;
+        }
+        private bool EliminarPacientes()
+        {
+            bool r = true;
+            using (SQLiteConnection cnx = new SQLiteConnection(Cadena_BD))
+            {
+
+                cnx.Open();
+                String cadena = "DELETE FROM DatosPaciente";
+                SQLiteCommand cmd = new SQLiteCommand(cadena, cnx);
+                cmd.CommandType = System.Data.CommandType.Text;
+                DataTable tab = new DataTable();
+                SQLiteDataAdapter adaptador = new SQLiteDataAdapter(cmd);
+                adaptador.Fill(tab);
+                if (tab.Rows.Count > 0)
+                {
+                    r = false;
+                }
+            }
+            return r;
+        }
+        private bool EliminarConsultas()
+        {
+            bool r = true;
+            using (SQLiteConnection cnx = new SQLiteConnection(Cadena_BD))
+            {
+
+                cnx.Open();
+                String cadena = "DELETE FROM Consulta";
+                SQLiteCommand cmd = new SQLiteCommand(cadena, cnx);
+                cmd.CommandType = System.Data.CommandType.Text;
+                DataTable tab = new DataTable();
+                SQLiteDataAdapter adaptador = new SQLiteDataAdapter(cmd);
+                adaptador.Fill(tab);
+                if (tab.Rows.Count > 0)
+                {
+                    r = false;
+                }
+            }
+            return r;
+        }
+        private bool EliminarAgenda()
+        {
+            bool r = true;
+            using (SQLiteConnection cnx = new SQLiteConnection(Cadena_BD))
+            {
+
+                cnx.Open();
+                String cadena = "DELETE FROM Agendar";
+                SQLiteCommand cmd = new SQLiteCommand(cadena, cnx);
+                cmd.CommandType = System.Data.CommandType.Text;
+                DataTable tab = new DataTable();
+                SQLiteDataAdapter adaptador = new SQLiteDataAdapter(cmd);
+                adaptador.Fill(tab);
+                if (tab.Rows.Count > 0)
+                {
+                    r = false;
+                }
+            }
+            return r;
+        }
+
+    }
+}

@@ -1,0 +1,7 @@
+namespace ClinicaDental.Vista.Paciente
+{
+    public interface IForm
+    {
+        void MetodoTabla();
+    }
+}

@@ -1,0 +1,857 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Data.SQLite;
+using System.Drawing.Imaging;
+using AForge.Video.DirectShow;
+using ClinicaDental.Vista.Alerts;
+using iTextSharp.text;
+using iTextSharp.text.pdf;
+using Microsoft.VisualBasic.Devices;
+
+using ClinicaDental.Vista.Paciente;
+using ClinicaDental.Controlador;
+using ClinicaDental.Vista;
+using ClinicaDental.Modelo;
+
+namespace ClinicaDental.Vista.Paciente
+{
+    public partial class Odontograma : Form, IForm
+    {
+        /// <summary>
+        /// Maps a chart symbol to its description. Any symbol not listed returns an empty string,
+        /// and "_" (the erase mark) maps to itself. Each symbol is distinct, so at most one branch
+        /// matches.
+        /// </summary>
+        private string comprobar(string text)
+        {
+            string input = "";
+
+            if (text == "_") { input = "_"; } //borrar
+            if (text == "-") { input = "EDÉNTULO TOTAL"; }
+            if (text == "/") { input = "DIENTE AUSENTE"; }
+            if (text == "☺") { input = "DIENTE SANO"; }
+            if (text == "+") { input = "DIENTE IMPACTADO"; }
+            if (text == "X") { input = "EXTRACCION INDICADA"; }
+            if (text == "*") { input = "CARIES"; }
+            if (text == "=") { input = "REMANENTE RADICULAR"; }
+            // Both amalgam and resin fillings use "ME", so this one description covers both. Only
+            // the label's colour tells them apart.
+            if (text == "ME") { input = "OBTURACION CON AMALGAMA/RESINA"; }
+            if (text == "**") { input = "OBTURACIÓN TEMPORAL"; }
+            if (text == "S") { input = "SELLANTE"; }
+            if (text == "RD") { input = "RESTAURACION DESBORDANTE"; }
+            if (text == "~") { input = "FRACTURA"; }
+            if (text == "^") { input = "ALIMENTOS IMPACTADOS CONTACTO ABIERTO"; }
+            if (text == "][") { input = "DIASTEMA"; }
+            if (text == "ABF") { input = "SUPERFICIE DESGASTADA"; }
+            if (text == "↑") { input = "INTRUSION"; }
+            if (text == "↓") { input = "EXTRUSIÓN"; }
+            if (text == ">") { input = "GIROVERSION"; }
+            if (text == "→") { input = "MIGRACION"; }
+            if (text == "<>") { input = "TRANSPOSICIÓN DENTAL"; }
+            if (text == "#") { input = "SUPERNUMERARIO"; }
+            if (text == "//") { input = "COMPROMISO DE FURCA"; }
+            if (text == "MAC") { input = "MACRODONCIA"; }
+            if (text == "MIC") { input = "MICRODONCIA"; }
+            if (text == "M") { input = "MOVILIDAD"; }
+            if (text == "IMP") { input = "IMPLANTE"; }
+            // Both pulp-treatment menu entries write "TC", so one description covers them. Their
+            // state is carried only by the colour.
+            if (text == "TC") { input = "TRATAMIENTO PULPAR"; }
+            return input;
+        }
+        /// <summary>
+        /// Writes a symbol onto a tooth label and picks its colour from the symbol alone. It cannot
+        /// recreate the Orange "ME" or the Red "TC" that the menu handlers set, so those colours
+        /// are not recoverable from the text alone. Any symbol not listed leaves the colour name
+        /// empty.
+        /// </summary>
+        private void dientes(Label lb, string text)
+        {
+            string color = "";
+            if (text == "_") { color = "Black"; }//borrar
+            if (text == "☺") { color = "Green"; }
+
+            if (text == "-") { color = "Red"; }       //EDÉNTULO TOTAL
+            if (text == "/") { color = "Blue"; }        // DIENTE AUSENTE
+            if (text == "+") { color = "Red"; }       //DIENTE IMPACTADO
+            if (text == "X") { color = "Blue"; }        //EXTRACCION INDICADA
+            if (text == "*") { color = "Red"; }      //CARIES
+            if (text == "=") { color = "Red"; }        //REMANENTE RADICULAR
+            if (text == "ME") { color = "Blue"; }       //OBTURACION CON AMALGAMA/RESINO
+            if (text == "**") { color = "Green"; }     // OBTURACIÓN TEMPORAL
+            if (text == "S") { color = "Red"; }          //SELLANTE
+            if (text == "RD") { color = "Red"; }          //RESTAURACION DESBORDANTE
+            if (text == "~") { color = "Red"; }        //FRACTURA
+            if (text == "^") { color = "Red"; }       //ALIMENTOS IMPACTADOS CONTACTO ABIERTO
+            if (text == "][") { color = "Blue"; }      //DIASTEMA
+            if (text == "ABF") { color = "Blue"; }     //SUPERFICIE DESGASTADA
+            if (text == "↑") { color = "Blue"; }         // INTRUSION
+            if (text == "↓") { color = "Blue"; }         //EXTRUSIÓN
+            if (text == ">") { color = "Blue"; }         //GIROVERSION
+            if (text == "→") { color = "Blue"; }         //MIGRACION
+            if (text == "<>") { color = "Blue"; }      //TRANSPOSICIÓN DENTAL
+            if (text == "#") { color = "Red"; }          //SUPERNUMERARIO
+            if (text == "//") { color = "Red"; }        //COMPROMISO DE FURCA
+            if (text == "MAC") { color = "Blue"; }    //MACRODONCIA
+            if (text == "MIC") { color = "Blue"; }    //MICRODONCIA
+            if (text == "M") { color = "Blue"; }        //MOVILIDAD
+            if (text == "IMP") { color = "Blue"; }     //IMPLANTE
+            if (text == "TC") { color = "Blue"; }       // TRATAMIENTO PULPAR
+            lb.Text = text;
+            lb.ForeColor = Color.FromName(color);
+
+        }
+        /// <summary>
+        /// The button text holds the colour name and is painted in that same colour, so it stays
+        /// invisible against the background. The name is kept in Text so it can be read back later.
+        /// </summary>
+        private void btn(Button btn, string color)
+        {
+            btn.Text = color;
+            btn.BackColor = Color.FromName(color);
+            btn.ForeColor = Color.FromName(color);
+        }
+
+        //INTERFAZ IFORM
+        //INTERFAZ IFORM
+        //INTERFAZ IFORM
+        public void MetodoTabla() { MostrarTablaColores(); }
+
+        //TABLA DE COLORES
+        //TABLA DE COLORES
+        //TABLA DE COLORES
+        public void MostrarTablaColores()
+        {
+            // Clearing the data source first drops the columns from the previous binding, so the
+            // widths below apply to a fresh set.
+            dataColores.DataSource = null;
+            DataSet ds = new DataSet();
+            DataTable tabla = new DataTable();
+            ds.Tables.Add(tabla);
+            // Column names in a DataTable must be unique, which is why "." and " " are used as the
+            // two headerless columns.
+            tabla.Columns.Add(".", typeof(string));
+            tabla.Columns.Add(" ", typeof(string));
+            tabla.Columns.Add("Descripción", typeof(string));
+            
+            foreach (var color in OdontogramaControlador.Instancia.MostrarTablaColores())
+            {
+                // Column 0 holds the colour name and column 1 is left blank. CellFormatting paints
+                // both from the name in column 0.
+                tabla.Rows.Add(color.TablaColor, " ", color.TablaDescripcion);
+            }
+            dataColores.DataSource = tabla;
+            // Width 0 hides the raw colour name while keeping it readable, since selection and
+            // deletion take their key from this cell.
+            dataColores.Columns[0].Width = 0;
+            dataColores.Columns[1].Width = 30;
+            dataColores.Columns[2].Width = 300;
+        }
+        private void label4_Click(object sender, EventArgs e)
+        {
+
+            lb_18.BackColor = Color.Transparent;
+            lb_18.Text = "X";
+            lb_18.ForeColor = Color.Red;
+        }
+        /// <summary>
+        /// Paints each palette row from its colour name. Setting ForeColor equal to BackColor hides
+        /// the name text in column 0.
+        /// </summary>
+        private void dataColores_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            // A row with no value in column 0 makes ToString throw. The error is only written to
+            // the console, so that row stays unpainted.
+            try
+            {
+                var color = dataColores.Rows[e.RowIndex].Cells[0].Value.ToString();
+
+                dataColores.Rows[e.RowIndex].Cells[0].Style.BackColor = Color.FromName(color);
+                dataColores.Rows[e.RowIndex].Cells[0].Style.ForeColor = Color.FromName(color);
+                dataColores.Rows[e.RowIndex].Cells[1].Style.BackColor = Color.FromName(color);
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine(ex.Message);
+            }
+
+        }
+        //MENU LESIONES
+        //MENU LESIONES
+        //MENU LESIONES
+        public void menuB(MouseEventArgs e, Button btn)
+        {
+            try
+            {
+                if (e.Button == MouseButtons.Left)
+                {
+                    // prueba reads the target button from this field, so it must be set before the
+                    // menu can be clicked.
+                    btnSeleccionado = btn;
+                    var cant = 0;
+                    // The menu is rebuilt from the stored palette on every click, so palette edits
+                    // show up without reopening the screen.
+                    foreach (var item in OdontogramaControlador.Instancia.MostrarTablaColores())
+                    {
+                        mis = new MenuItem();
+                        mis.Text = item.TablaDescripcion; ;
+                        // The colour name travels in Tag because prueba takes it from there, not
+                        // from the visible description.
+                        mis.Tag = item.TablaColor.ToString();
+                        mis.Index = cant;
+                        mis.Click += new EventHandler(prueba);
+                        cms.MenuItems.Add(mis);
+                        cant++;
+                    }
+                    cms.Show(btn, new Point(e.X, e.Y));
+                }
+                // Clearing on every call, including clicks with other buttons, keeps items from
+                // piling up across calls.
+                cms.MenuItems.Clear();
+
+            }
+            catch (Exception)
+            {
+                Msg("No has seleccionado un elemento", Alert.T.Error);
+            }
+        }
+        /// <summary>
+        /// Applies the palette colour chosen in menuB to the selected button. Text keeps the colour
+        /// name and ForeColor hides it, as in btn.
+        /// </summary>
+        public void prueba(object sender, EventArgs e)
+        {
+            MenuItem mc = (MenuItem)sender;
+            string text = mc.Tag.ToString();
+            btnSeleccionado.BackColor = Color.FromName(text);
+            btnSeleccionado.Text = text;
+            btnSeleccionado.ForeColor = Color.FromName(text);
+            cms.MenuItems.Clear();
+        }
+        /// <summary>
+        /// Left click on a tooth label shows the list of conditions. The chosen handler writes the
+        /// symbol to lbSeleccionado.
+        /// </summary>
+        public void menu(MouseEventArgs e, Label _lb)
+        {
+            try
+            {
+                if (e.Button == MouseButtons.Left)
+                {
+                    // A new menu is built on each click, so nothing carries over between teeth.
+                    ContextMenu cm = new ContextMenu();
+                    MenuItem menu = new MenuItem();
+                    // Every op handler writes to this field, so it must point at the clicked label
+                    // before the menu is shown.
+                    lbSeleccionado = _lb;
+
+                    menu = new MenuItem();
+                    menu.Text = "_ Borrar";
+                    menu.Click += new EventHandler(opLimpiar);
+                    cm.MenuItems.Add(menu);
+
+                    menu = new MenuItem();
+                    menu.Text = "-   EDÉNTULO TOTAL";
+                    menu.Click += new EventHandler(op1);
+                    cm.MenuItems.Add(menu);
+
+                    menu = new MenuItem();
+                    menu.Text = "/   DIENTE AUSENTE";
+                    menu.Click += new EventHandler(op2);
+                    cm.MenuItems.Add(menu);
+
+                    menu = new MenuItem();
+                    menu.Text = "☺   DIENTE SANO";
+                    menu.Click += new EventHandler(op0);
+                    cm.MenuItems.Add(menu);
+
+                    menu = new MenuItem();
+                    menu.Text = "+   DIENTE IMPACTADO ";
+                    menu.Click += new EventHandler(op3);
+                    cm.MenuItems.Add(menu);
+
+                    menu = new MenuItem();
+                    menu.Text = "X   EXTRACCION INDICADA";
+                    menu.Click += new EventHandler(op4);
+                    cm.MenuItems.Add(menu);
+
+                    menu = new MenuItem();
+                    menu.Text = "*   CARIES";
+                    menu.Click += new EventHandler(op5);
+                    cm.MenuItems.Add(menu);
+
+                    menu = new MenuItem();
+                    menu.Text = "=   REMANENTE RADICULAR";
+                    menu.Click += new EventHandler(op6);
+                    cm.MenuItems.Add(menu);
+
+                    // The amalgam and resin entries both write "ME" and differ only in colour:
+                    // Blue for op7 and Orange for op8.
+                    menu = new MenuItem();
+                    menu.Text = "ME  OBTURACION CON AMALGAMA";
+                    menu.Click += new EventHandler(op7);
+                    cm.MenuItems.Add(menu);
+
+                    menu = new MenuItem();
+                    menu.Text = "ME  OBTURACION CON RESINA";
+                    menu.Click += new EventHandler(op8);
+                    cm.MenuItems.Add(menu);
+
+                    menu = new MenuItem();
+                    menu.Text = "**   OBTURACIÓN TEMPORAL";
+                    menu.Click += new EventHandler(op9);
+                    cm.MenuItems.Add(menu);
+
+                    menu = new MenuItem();
+                    menu.Text = "S   SELLANTE";
+                    menu.Click += new EventHandler(op10);
+                    cm.MenuItems.Add(menu);
+
+                    menu = new MenuItem();
+                    menu.Text = "RD  RESTAURACION DESBORDANTE";
+                    menu.Click += new EventHandler(op11);
+                    cm.MenuItems.Add(menu);
+
+                    menu = new MenuItem();
+                    menu.Text = "~   FRACTURA";
+                    menu.Click += new EventHandler(op12);
+                    cm.MenuItems.Add(menu);
+
+                    menu = new MenuItem();
+                    menu.Text = "^   ALIMENTOS IMPACTADOS CONTACTO ABIERTO";
+                    menu.Click += new EventHandler(op13);
+                    cm.MenuItems.Add(menu);
+
+                    menu = new MenuItem();
+                    menu.Text = "][  DIASTEMA";
+                    menu.Click += new EventHandler(op14);
+                    cm.MenuItems.Add(menu);
+
+                    menu = new MenuItem();
+                    menu.Text = "ABF SUPERFICIE DESGASTADA";
+                    menu.Click += new EventHandler(op15);
+                    cm.MenuItems.Add(menu);
+
+                    menu = new MenuItem();
+                    menu.Text = "↑   INTRUSION";
+                    menu.Click += new EventHandler(op16);
+                    cm.MenuItems.Add(menu);
+
+                    menu = new MenuItem();
+                    menu.Text = "↓   EXTRUSIÓN";
+                    menu.Click += new EventHandler(op17);
+                    cm.MenuItems.Add(menu);
+
+                    menu = new MenuItem();
+                    menu.Text = ">   GIROVERSION";
+                    menu.Click += new EventHandler(op18);
+                    cm.MenuItems.Add(menu);
+
+                    menu = new MenuItem();
+                    menu.Text = "→   MIGRACION";
+                    menu.Click += new EventHandler(op19);
+                    cm.MenuItems.Add(menu);
+
+                    menu = new MenuItem();
+                    menu.Text = "<>  TRANSPOSICIÓN DENTAL";
+                    menu.Click += new EventHandler(op20);
+                    cm.MenuItems.Add(menu);
+
+                    menu = new MenuItem();
+                    menu.Text = "#   SUPERNUMERARIO";
+                    menu.Click += new EventHandler(op21);
+                    cm.MenuItems.Add(menu);
+
+                    menu = new MenuItem();
+                    menu.Text = "//  COMPROMISO DE FURCA";
+                    menu.Click += new EventHandler(op22);
+                    cm.MenuItems.Add(menu);
+
+                    menu = new MenuItem();
+                    menu.Text = "MAC MACRODONCIA";
+                    menu.Click += new EventHandler(op23);
+                    cm.MenuItems.Add(menu);
+
+                    menu = new MenuItem();
+                    menu.Text = "MIC MICRODONCIA";
+                    menu.Click += new EventHandler(op24);
+                    cm.MenuItems.Add(menu);
+
+                    menu = new MenuItem();
+                    menu.Text = "M   MOVILIDAD";
+                    menu.Click += new EventHandler(op25);
+                    cm.MenuItems.Add(menu);
+
+                    menu = new MenuItem();
+                    menu.Text = "IMP IMPLANTE";
+                    menu.Click += new EventHandler(op26);
+                    cm.MenuItems.Add(menu);
+
+                    // The two pulp-treatment entries both write "TC" and differ only in colour:
+                    // Red for op27 (bad state) and Blue for op28 (good state).
+                    menu = new MenuItem();
+                    menu.Text = "TC  TRATAMIENTO PULPAR MAL ESTADO";
+                    menu.Click += new EventHandler(op27);
+                    cm.MenuItems.Add(menu);
+
+                    menu = new MenuItem();
+                    menu.Text = "TC  TRATAMIENTO PULPAR BUEN ESTADO";
+                    menu.Click += new EventHandler(op28);
+                    cm.MenuItems.Add(menu);
+
+                    cm.Show(_lb, new Point(e.X, e.Y));
+                }
+            }
+            catch (Exception)
+            {
+                Msg("No has seleccionado un elemento", Alert.T.Error);
+            }
+        }
+        /// <summary>
+        /// The erase mark is "_" in Black rather than empty text, matching what comprobar and
+        /// dientes accept.
+        /// </summary>
+        void opLimpiar(object sender, EventArgs e)
+        {
+            lbSeleccionado.Text = "_";
+            lbSeleccionado.ForeColor = Color.Black;
+            // Each op handler ends by calling estado, so the screen state follows every change
+            // made to a tooth.
+            estado();
+        }
+        void op0(object sender, EventArgs e)
+        {
+            lbSeleccionado.Text = "☺";
+            lbSeleccionado.ForeColor = Color.Green;
+            estado();
+        }
+        void op1(object sender, EventArgs e)
+        {
+            lbSeleccionado.Text = "-";
+            lbSeleccionado.ForeColor = Color.Blue;
+            estado();
+        }
+        void op2(object sender, EventArgs e)
+        {
+            lbSeleccionado.Text = "/";
+            lbSeleccionado.ForeColor = Color.Blue;
+            estado();
+        }
+        void op3(object sender, EventArgs e)
+        {
+            lbSeleccionado.Text = "+";
+            lbSeleccionado.ForeColor = Color.Red;
+            estado();
+        }
+        void op4(object sender, EventArgs e)
+        {
+            lbSeleccionado.Text = "X";
+            lbSeleccionado.ForeColor = Color.Red;
+            estado();
+        }
+        void op5(object sender, EventArgs e)
+        {
+            lbSeleccionado.Text = "*";
+            lbSeleccionado.ForeColor = Color.Red;
+            estado();
+        }
+        void op6(object sender, EventArgs e)
+        {
+            lbSeleccionado.Text = "=";
+            lbSeleccionado.ForeColor = Color.Red;
+            estado();
+        }
+        void op7(object sender, EventArgs e)
+        {
+            lbSeleccionado.Text = "ME";
+            lbSeleccionado.ForeColor = Color.Blue;
+            estado();
+        }
+        /// <summary>
+        /// Same symbol as op7. Orange is the only thing that marks a resin filling.
+        /// </summary>
+        void op8(object sender, EventArgs e)
+        {
+            lbSeleccionado.Text = "ME";
+            lbSeleccionado.ForeColor = Color.Orange;
+            estado();
+        }
+
+        void op9(object sender, EventArgs e)
+        {
+            lbSeleccionado.Text = "**";
+            lbSeleccionado.ForeColor = Color.Green;
+            estado();
+
+        }
+        void op10(object sender, EventArgs e)
+        {
+            lbSeleccionado.Text = "S";
+            lbSeleccionado.ForeColor = Color.Red;
+            estado();
+        }
+        void op11(object sender, EventArgs e)
+        {
+            lbSeleccionado.Text = "RD";
+            lbSeleccionado.ForeColor = Color.Red;
+            estado();
+        }
+        void op12(object sender, EventArgs e)
+        {
+            lbSeleccionado.Text = "~";
+            lbSeleccionado.ForeColor = Color.Red;
+            estado();
+        }
+        void op13(object sender, EventArgs e)
+        {
+            lbSeleccionado.Text = "^";
+            lbSeleccionado.ForeColor = Color.Red;
+            estado();
+        }
+        void op14(object sender, EventArgs e)
+        {
+            lbSeleccionado.Text = "][";
+            lbSeleccionado.ForeColor = Color.Blue;
+            estado();
+        }
+        void op15(object sender, EventArgs e)
+        {
+            lbSeleccionado.Text = "ABF";
+            lbSeleccionado.ForeColor = Color.Blue;
+            estado();
+        }
+        void op16(object sender, EventArgs e)
+        {
+            lbSeleccionado.Text = "↑";
+            lbSeleccionado.ForeColor = Color.Blue;
+            estado();
+        }
+        void op17(object sender, EventArgs e)
+        {
+            lbSeleccionado.Text = "↓";
+            lbSeleccionado.ForeColor = Color.Blue;
+            estado();
+        }
+        void op18(object sender, EventArgs e)
+        {
+            lbSeleccionado.Text = ">";
+            lbSeleccionado.ForeColor = Color.Blue;
+            estado();
+        }
+        void op19(object sender, EventArgs e)
+        {
+            lbSeleccionado.Text = "→";
+            lbSeleccionado.ForeColor = Color.Blue;
+            estado();
+        }
+        void op20(object sender, EventArgs e)
+        {
+            lbSeleccionado.Text = "<>";
+            lbSeleccionado.ForeColor = Color.Blue;
+            estado();
+        }
+        void op21(object sender, EventArgs e)
+        {
+            lbSeleccionado.Text = "#";
+            lbSeleccionado.ForeColor = Color.Red;
+            estado();
+        }
+        void op22(object sender, EventArgs e)
+        {
+            lbSeleccionado.Text = "//";
+            lbSeleccionado.ForeColor = Color.Red;
+            estado();
+        }
+        void op23(object sender, EventArgs e)
+        {
+            lbSeleccionado.Text = "MAC";
+            lbSeleccionado.ForeColor = Color.Blue;
+            estado();
+        }
+        void op24(object sender, EventArgs e)
+        {
+            lbSeleccionado.Text = "MIC";
+            lbSeleccionado.ForeColor = Color.Blue;
+            estado();
+        }
+        void op25(object sender, EventArgs e)
+        {
+            lbSeleccionado.Text = "M";
+            lbSeleccionado.ForeColor = Color.Blue;
+            estado();
+        }
+        void op26(object sender, EventArgs e)
+        {
+            lbSeleccionado.Text = "IMP";
+            lbSeleccionado.ForeColor = Color.Blue;
+            estado();
+        }
+        /// <summary>
+        /// Same symbol as op28. Red marks the bad-state pulp treatment.
+        /// </summary>
+        void op27(object sender, EventArgs e)
+        {
+            lbSeleccionado.Text = "TC";
+            lbSeleccionado.ForeColor = Color.Red;
+            estado();
+        }
+        void op28(object sender, EventArgs e)
+        {
+            lbSeleccionado.Text = "TC";
+            lbSeleccionado.ForeColor = Color.Blue;
+            estado();
+        }
+        //ALERT
+        public void Msg(string msg, Alert.T type)
+        {
+            Alert alert = new Alert();
+            alert.Alerta(msg, type);
+        }
+
+        //ODONTOGRAMA
+        //ODONTOGRAMA
+        //ODONTOGRAMA
+        private void label20_MouseClick(object sender, MouseEventArgs e) { menu(e, lb_18); }
+        /// <summary>
+        /// Deletes the palette entry whose colour name is in idSeleccionado. That name, taken from
+        /// hidden column 0, is the key sent to the controller.
+        /// </summary>
+        private void Eliminar(object sender, EventArgs e)
+        {
+            // An empty idSeleccionado means no palette row has been picked yet.
+            if (idSeleccionado != "")
+            {
+                DialogResult result = MessageBox.Show("Seguro que desea eliminar ahora?", "Salir", MessageBoxButtons.YesNo);
+                if (result == DialogResult.Yes)
+                {
+                    Modelo.Odontograma m = new Modelo.Odontograma()
+                    {
+                        TablaColor = idSeleccionado
+                    };
+
+                    bool x = OdontogramaControlador.Instancia.EliminarTablaColores(m);
+                    if (x)
+                    {
+                        Msg("Eliminado correctamente...", Alert.T.OK);
+                        // The grid is reloaded only when the controller reports success. On
+                        // failure it keeps its old rows.
+                        MostrarTablaColores();
+                    }
+                    else { Msg("Error al eliminar, vuelve a intentarlo...", Alert.T.Error); }
+                }
+            }
+            else
+            {
+                Msg("Selecciona un elemento", Alert.T.Aviso);
+            }
+        }
+        /// <summary>
+        /// Opens the palette editor on the selected colour. The id field and the combo both get the
+        /// same colour name.
+        /// </summary>
+        private void Editar(object sender, EventArgs e)
+        {
+            if (idSeleccionado != "")
+            {
+                ClinicaDental.Vista.Alerts.PaletaColores alerta = new ClinicaDental.Vista.Alerts.PaletaColores();
+                alerta.id_Color.Text = idSeleccionado;
+                alerta.cbColor.SelectedItem = ColorSeleccionado;
+                alerta.Show();
+                MostrarTablaColores();
+            }
+            else { Msg("Selecciona un color", Alert.T.Aviso); }
+        }
+        /// <summary>
+        /// Right click on the palette selects the row under the cursor and offers edit, delete, add
+        /// and refresh.
+        /// </summary>
+        private void dataColores_MouseClick(object sender, MouseEventArgs e)
+        {
+            ContextMenu cms = new ContextMenu();
+            MenuItem mis = new MenuItem();
+            // A click below the last row gives HitTest a RowIndex of -1. Indexing Rows with it
+            // throws, and the catch below turns that into a message.
+            try
+            {
+                if (e.Button == MouseButtons.Right)
+                {
+                    var hti = dataColores.HitTest(e.X, e.Y);
+                    dataColores.ClearSelection();
+                    // The row is selected and its name stored before the menu opens, so Editar and
+                    // Eliminar act on the row that was right-clicked.
+                    dataColores.Rows[hti.RowIndex].Selected = true;
+                    idSeleccionado = dataColores.Rows[hti.RowIndex].Cells[0].Value.ToString();
+                    // Both fields come from column 0, so the id and the colour shown in the editor
+                    // are the same value.
+                    ColorSeleccionado = dataColores.Rows[hti.RowIndex].Cells[0].Value.ToString();
+
+                    mis = new MenuItem();
+                    mis.Text = "Editar ";
+                    mis.Click += new EventHandler(Editar);
+                    cms.MenuItems.Add(mis);
+
+                    mis = new MenuItem();
+                    mis.Text = "Eliminar ";
+                    mis.Click += new EventHandler(Eliminar);
+                    cms.MenuItems.Add(mis);
+
+                    mis = new MenuItem();
+                    mis.Text = "Agregar nuevo ";
+                    mis.Click += new EventHandler(Crear);
+                    cms.MenuItems.Add(mis);
+
+                    mis = new MenuItem();
+                    mis.Text = "Refrescar";
+                    mis.Click += new EventHandler(TablaColores);
+                    cms.MenuItems.Add(mis);
+
+                    cms.Show(dataColores, new Point(e.X, e.Y));
+                }
+            }
+            catch (Exception)
+            {
+                // When the palette is empty the catch opens Crear directly, so the first colour
+                // can still be added. That Crear still requires idSeleccionado to be set.
+                if (dataColores.Rows.Count == 0) { Msg("No se encontraron elementos, agrega uno", Alert.T.Error); Crear(); }
+                else { Msg("No has seleccionado un elemento", Alert.T.Error); }
+            }
+        }
+        /// <summary>
+        /// Opens the palette editor for a new entry. Putting "-" in id_Color instead of a real
+        /// colour name is how the new-entry case is set apart from editing.
+        /// </summary>
+        private void Crear()
+        {
+            // The check requires an earlier selection, even though the new entry does not use the
+            // selected id.
+            if (idSeleccionado != "")
+            {
+                ClinicaDental.Vista.Alerts.PaletaColores alerta = new ClinicaDental.Vista.Alerts.PaletaColores();
+                alerta.id_Color.Text = "-";
+                alerta.cbColor.SelectedItem = ColorSeleccionado;
+                alerta.Show();
+            }
+            else { Msg("Selecciona un color", Alert.T.Aviso); }
+            MostrarTablaColores();
+        }
+        private void TablaColores(object sender, EventArgs e) { MostrarTablaColores(); }
+        /// <summary>
+        /// Menu-bound version of Crear with the same body, so the parameterless Crear can be called
+        /// from the catch in dataColores_MouseClick.
+        /// </summary>
+        private void Crear(object sender, EventArgs e)
+        {
+            if (idSeleccionado != "")
+            {
+                ClinicaDental.Vista.Alerts.PaletaColores alerta = new ClinicaDental.Vista.Alerts.PaletaColores();
+                alerta.id_Color.Text = "-";
+                alerta.cbColor.SelectedItem = ColorSeleccionado;
+                alerta.Show();
+            }
+            else { Msg("Selecciona un color", Alert.T.Aviso); }
+            MostrarTablaColores();
+        }
+        //NUEVOS METODOS
+        //NUEVOS METODOS
+        private void Odontograma_Load(object sender, EventArgs e)
+        {
+            quitarFondo();
+            MostrarTablaColores();
+            MostrarOdonto();
+            estado();
+        }
+
+        /// <summary>
+        /// Each tooth label is moved onto the control for its quadrant. A Transparent BackColor
+        /// then shows that parent's image instead of the form behind it.
+        /// </summary>
+        private void quitarFondo()
+        {
+            //Arriba izquierda lado izquierdo paciente
+            lb_11.Parent = this.IzqAriba;
+            lb_12.Parent = this.IzqAriba;
+            lb_13.Parent = this.IzqAriba;
+            lb_14.Parent = this.IzqAriba;
+            lb_15.Parent = this.IzqAriba;
+            lb_16.Parent = this.IzqAriba;
+            lb_17.Parent = this.IzqAriba;
+            lb_18.Parent = this.IzqAriba;
+
+            //Arriba derecho lado derecho paciente
+            lb_21.Parent = this.DereAriba;
+            lb_22.Parent = this.DereAriba;
+            lb_23.Parent = this.DereAriba;
+            lb_24.Parent = this.DereAriba;
+            lb_25.Parent = this.DereAriba;
+            lb_26.Parent = this.DereAriba;
+            lb_27.Parent = this.DereAriba;
+            lb_28.Parent = this.DereAriba;
+            //Abajo derecho lado derecho paciente
+            lb_31.Parent = this.DereAbajo;
+            lb_32.Parent = this.DereAbajo;
+            lb_33.Parent = this.DereAbajo;
+            lb_34.Parent = this.DereAbajo;
+            lb_35.Parent = this.DereAbajo;
+            lb_36.Parent = this.DereAbajo;
+            lb_37.Parent = this.DereAbajo;
+            lb_38.Parent = this.DereAbajo;
+            //Abajo izquierda lado izquierdo paciente
+            lb_41.Parent = this.IzqAbajo;
+            lb_42.Parent = this.IzqAbajo;
+            lb_43.Parent = this.IzqAbajo;
+            lb_44.Parent = this.IzqAbajo;
+            lb_45.Parent = this.IzqAbajo;
+            lb_46.Parent = this.IzqAbajo;
+            lb_47.Parent = this.IzqAbajo;
+            lb_48.Parent = this.IzqAbajo;
+        }
+        /// <summary>
+        /// Every tooth label routes its click to menu with its own label, so lbSeleccionado always
+        /// matches the clicked tooth.
+        /// </summary>
+        private void lb_17_MouseClick(object sender, MouseEventArgs e) { menu(e, lb_17); }
+        private void lb_16_MouseClick(object sender, MouseEventArgs e) { menu(e, lb_16); }
+        private void lb_15_MouseClick(object sender, MouseEventArgs e) { menu(e, lb_15); }
+        private void lb_14_MouseClick(object sender, MouseEventArgs e) { menu(e, lb_14); }
+        private void lb_13_MouseClick(object sender, MouseEventArgs e) { menu(e, lb_13); }
+        private void lb_12_MouseClick(object sender, MouseEventArgs e) { menu(e, lb_12); }
+        private void lb_11_MouseClick(object sender, MouseEventArgs e) { menu(e, lb_11); }
+        private void lb_48_MouseClick(object sender, MouseEventArgs e) { menu(e, lb_48); }
+        private void lb_47_MouseClick(object sender, MouseEventArgs e) { menu(e, lb_47); }
+        private void lb_46_MouseClick(object sender, MouseEventArgs e) { menu(e, lb_46); }
+        private void lb_45_MouseClick(object sender, MouseEventArgs e) { menu(e, lb_45); }
+        private void lb_44_MouseClick(object sender, MouseEventArgs e) { menu(e, lb_44); }
+        private void lb_43_MouseClick(object sender, MouseEventArgs e) { menu(e, lb_43); }
+        private void lb_42_MouseClick(object sender, MouseEventArgs e) { menu(e, lb_42); }
+        private void lb_41_MouseClick(object sender, MouseEventArgs e) { menu(e, lb_41); }
+        private void lb_28_MouseClick(object sender, MouseEventArgs e) { menu(e, lb_28); }
+        private void lb_27_MouseClick(object sender, MouseEventArgs e) { menu(e, lb_27); }
+        private void lb_26_MouseClick(object sender, MouseEventArgs e) { menu(e, lb_26); }
+        private void lb_25_MouseClick(object sender, MouseEventArgs e) { menu(e, lb_25); }
+        private void lb_24_MouseClick(object sender, MouseEventArgs e) { menu(e, lb_24); }
+        private void lb_23_MouseClick(object sender, MouseEventArgs e) { menu(e, lb_23); }
+        private void lb_22_MouseClick(object sender, MouseEventArgs e) { menu(e, lb_22); }
+        private void lb_21_MouseClick(object sender, MouseEventArgs e) { menu(e, lb_21); }
+        private void lb_38_MouseClick(object sender, MouseEventArgs e) { menu(e, lb_38); }
+        private void lb_37_MouseClick(object sender, MouseEventArgs e) { menu(e, lb_37); }
+        private void lb_36_MouseClick(object sender, MouseEventArgs e) { menu(e, lb_36); }
+        private void lb_35_MouseClick(object sender, MouseEventArgs e) { menu(e, lb_35); }
+        private void lb_34_MouseClick(object sender, MouseEventArgs e) { menu(e, lb_34); }
+        private void lb_33_MouseClick(object sender, MouseEventArgs e) { menu(e, lb_33); }
+        private void lb_32_MouseClick(object sender, MouseEventArgs e) { menu(e, lb_32); }
+        private void lb_31_MouseClick(object sender, MouseEventArgs e) { menu(e, lb_31); }
+        /// <summary>
+        /// Saves the chart first and then refreshes the screen state, so estado reflects what was
+        /// just written.
+        /// </summary>
+        private void btnGuardar_Click(object sender, EventArgs e)
+        {
+            UpdateOdonto();
+            estado();
+        }
+        
+    }
+}
