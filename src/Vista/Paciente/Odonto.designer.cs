@@ -1,4 +1,3 @@
-using ClinicaDental.Vista.Config;
 using Guna.UI2.WinForms;
 using Guna.UI2.WinForms.Suite;
 using System;

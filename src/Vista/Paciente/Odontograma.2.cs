@@ -1,6 +1,5 @@
 using ClinicaDental.Controlador;
 using ClinicaDental.Modelo;
-using Guna.UI.WinForms;
 using Guna.UI2.WinForms;
 using System;
 using System.Windows.Forms;

@@ -1,0 +1,33 @@
+using System;
+using System.Windows.Forms;
+using ClinicaDental.Vista.Paciente;
+
+namespace ClinicaDental
+{
+    static class Program
+    {
+        /// <summary>
+        /// Opens the screen named by the first argument with the ids that follow, e.g.
+        /// "RecetaMedica 1 1"; with no argument, an empty RecetaMedica.
+        /// </summary>
+        [STAThread]
+        static void Main(string[] args)
+        {
+            Application.EnableVisualStyles();
+            Application.Run(Pantalla(args));
+        }
+
+        internal static Form Pantalla(string[] args)
+        {
+            if (args.Length == 0)
+            {
+                return new RecetaMedica();
+            }
+            switch (args[0])
+            {
+                default:
+                    return new RecetaMedica { lbIDPaciente = { Text = args[1] }, lbIDConsulta = { Text = args[2] } };
+            }
+        }
+    }
+}

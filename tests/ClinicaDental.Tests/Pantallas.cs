@@ -1,0 +1,36 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ClinicaDental.Vista.Alerts;
+
+namespace ClinicaDental.Tests
+{
+    /// <summary>
+    /// Opens a screen as Program builds it and reaches the handlers and controls its designer wires.
+    /// </summary>
+    static class Pantallas
+    {
+        const BindingFlags Todo = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+
+        public static Form Abrir(params string[] args)
+        {
+            Form f = Program.Pantalla(args);
+            f.Show();
+            Application.DoEvents();
+            return f;
+        }
+
+        public static void Llamar(this Form f, string metodo, params object[] argumentos)
+        {
+            f.GetType().GetMethod(metodo, Todo).Invoke(f, argumentos.Length == 0 ? new object[] { f, EventArgs.Empty } : argumentos);
+            Application.DoEvents();
+        }
+
+        public static T Campo<T>(this Form f, string nombre) => (T)f.GetType().GetField(nombre, Todo).GetValue(f);
+
+        public static string Texto(this Form f, string nombre) => f.Campo<Control>(nombre).Text;
+
+        public static string UltimaAlerta() => Application.OpenForms.OfType<Alert>().Last().Controls[0].Text;
+    }
+}
