@@ -35,6 +35,17 @@ namespace Guna.UI2.WinForms
         public StateObject ItemsAppearance { get; } = new StateObject();
         public StateObject ShadowDecoration { get; } = new StateObject();
 
+        // The Guna combo box paints its own frame, so a transparent back colour is allowed there;
+        // this one keeps its default colour instead.
+        public override Color BackColor
+        {
+            get => base.BackColor;
+            set
+            {
+                if (value.A == 255) base.BackColor = value;
+            }
+        }
+
         protected override void OnDrawItem(DrawItemEventArgs e)
         {
             e.DrawBackground();

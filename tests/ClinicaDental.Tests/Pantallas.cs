@@ -31,6 +31,37 @@ namespace ClinicaDental.Tests
 
         public static string Texto(this Form f, string nombre) => f.Campo<Control>(nombre).Text;
 
+        public static void Esperar(Func<bool> condicion, double segundos = 10)
+        {
+            DateTime limite = DateTime.Now.AddSeconds(segundos);
+            while (!condicion() && DateTime.Now < limite)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>
+        /// Answers Yes to the next message box that a handler shows.
+        /// </summary>
+        public static void ResponderSi()
+        {
+            var reloj = new Timer { Interval = 200 };
+            reloj.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    Button si = f.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes");
+                    if (si != null)
+                    {
+                        reloj.Stop();
+                        si.PerformClick();
+                    }
+                }
+            };
+            reloj.Start();
+        }
+
         public static string UltimaAlerta() => Application.OpenForms.OfType<Alert>().Last().Controls[0].Text;
     }
 }

@@ -103,8 +103,8 @@ namespace ClinicaDental.Vista.Paciente
                     {
                         // Image.FromFile keeps the file open while the image is held by the
                         // PictureBox.
-                        foto.Image = Image.FromFile(Constantes.rutaimg + item.nombre);
-                        Image buscar = foto.Image = Image.FromFile(Constantes.rutaimg + item.nombre);
+                        foto.Image = Image.FromFile((Constantes.rutaimg + item.nombre).Replace('\\', System.IO.Path.DirectorySeparatorChar));
+                        Image buscar = foto.Image = Image.FromFile((Constantes.rutaimg + item.nombre).Replace('\\', System.IO.Path.DirectorySeparatorChar));
                         btnEditarImagen.Enabled = true;
 
                         dt.Rows.Add(item.nombre);
@@ -150,7 +150,7 @@ namespace ClinicaDental.Vista.Paciente
                 folder += Constantes.crearFolder(Constantes.rutaimg);
                 string urlCompleta = folder + "\\foto_" + formatoFecha.Trim() + "_" + lb_id.Text + ".png";
 
-                foto.Image.Save(urlCompleta, ImageFormat.Png);
+                foto.Image.Save(urlCompleta.Replace('\\', System.IO.Path.DirectorySeparatorChar), ImageFormat.Png);
 
                 Placas nuevo = new Placas
                 {
@@ -245,7 +245,7 @@ namespace ClinicaDental.Vista.Paciente
                     // stored name with its leading backslash.
                     string fotos = dataImagenes.Rows[e.RowIndex].Cells[0].Value.ToString();
 
-                    foto.Image = Image.FromFile(Constantes.rutaimg + fotos);
+                    foto.Image = Image.FromFile((Constantes.rutaimg + fotos).Replace('\\', System.IO.Path.DirectorySeparatorChar));
                     lbURLimg.Text = fotos;
                     btnEditarImagen.Enabled = true;
                 }
@@ -273,7 +273,7 @@ namespace ClinicaDental.Vista.Paciente
                 }
                 else
                 {
-                    foto.Image = Image.FromFile(Constantes.rutaimg + fotoSeleccionado);
+                    foto.Image = Image.FromFile((Constantes.rutaimg + fotoSeleccionado).Replace('\\', System.IO.Path.DirectorySeparatorChar));
                     btnEditarImagen.Enabled = true;
 
                 }
