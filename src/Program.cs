@@ -8,7 +8,7 @@ namespace ClinicaDental
     {
         /// <summary>
         /// Opens the screen named by the first argument with the ids that follow, e.g.
-        /// "RecetaMedica 1 1" or "RX 1"; with no argument, an empty RecetaMedica.
+        /// "RecetaMedica 1 1", "RX 1", "Odontograma 1" or "Odonto 1"; with no argument, an empty RecetaMedica.
         /// </summary>
         [STAThread]
         static void Main(string[] args)
@@ -27,6 +27,10 @@ namespace ClinicaDental
             {
                 case "RX":
                     return new RX { lb_id = { Text = args[1] } };
+                case "Odontograma":
+                    return new Odontograma { lb_id = { Text = args[1] } };
+                case "Odonto":
+                    return new Odonto { lb_id = { Text = args[1] } };
                 default:
                     return new RecetaMedica { lbIDPaciente = { Text = args[1] }, lbIDConsulta = { Text = args[2] } };
             }

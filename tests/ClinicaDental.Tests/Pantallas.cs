@@ -23,7 +23,11 @@ namespace ClinicaDental.Tests
 
         public static void Llamar(this Form f, string metodo, params object[] argumentos)
         {
-            f.GetType().GetMethod(metodo, Todo).Invoke(f, argumentos.Length == 0 ? new object[] { f, EventArgs.Empty } : argumentos);
+            if (argumentos.Length == 0 && f.GetType().GetMethod(metodo, Todo, null, Type.EmptyTypes, null) == null)
+            {
+                argumentos = new object[] { f, EventArgs.Empty };
+            }
+            f.GetType().GetMethods(Todo).Single(m => m.Name == metodo && m.GetParameters().Length == argumentos.Length).Invoke(f, argumentos);
             Application.DoEvents();
         }
 

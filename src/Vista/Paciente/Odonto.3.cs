@@ -397,7 +397,7 @@ namespace ClinicaDental.Vista.Paciente
                 new MouseEventHandler[] { b35_1_MouseClick, b35_2_MouseClick, b35_3_MouseClick, b35_4_MouseClick, b35_5_MouseClick });
             configurarDiente(panel35, "panel35", new Point(1368, 288), 117, new Point(4, 3), true, "37",
                 new[] { b37_1, b37_2, b37_3, b37_4, b37_5 },
-                new MouseEventHandler[] { b37_1_MouseClick, b37_2_MouseClick, b37_3_MouseClick, b37_5_MouseClick, null });
+                new MouseEventHandler[] { b37_1_MouseClick, b37_2_MouseClick, b37_3_MouseClick, b37_4_MouseClick, b37_5_MouseClick });
 
             //LIMPIAR
             btnLimpiar.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;

@@ -123,9 +123,9 @@ namespace ClinicaDental.Vista.Paciente
                 dt.Rows.Add(new Object[]{item.TablaColor, " ", item.TablaDescripcion});
             }
             dataColores.DataSource = dt;
-            // Column 0 holds the colour name but is collapsed to zero width. Its value is still
-            // used for painting and for selection.
-            dataColores.Columns[0].Width = 0;
+            // Column 0 holds the colour name but is collapsed to its minimum width (Windows clamps
+            // 0 to it; Mono throws). Its value is still used for painting and for selection.
+            dataColores.Columns[0].Width = dataColores.Columns[0].MinimumWidth;
             dataColores.Columns[1].Width = 30;
             dataColores.Columns[2].Width = 300;
         }
@@ -568,7 +568,7 @@ namespace ClinicaDental.Vista.Paciente
                 DialogResult dialogResult = MessageBox.Show("Seguro que desea eliminar ahora?", "Salir", MessageBoxButtons.YesNo);
                 if (dialogResult == DialogResult.Yes)
                 {
-                    Odontograma od = new Odontograma { TablaColor = idSeleccionado };
+                    Modelo.Odontograma od = new Modelo.Odontograma { TablaColor = idSeleccionado };
                     bool result = OdontogramaControlador.Instancia.EliminarTablaColores(od);
                     // The table is reloaded only when the delete succeeds. On failure the grid
                     // keeps its current rows.

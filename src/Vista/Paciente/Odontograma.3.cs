@@ -144,9 +144,9 @@ namespace ClinicaDental.Vista.Paciente
                 tabla.Rows.Add(color.TablaColor, " ", color.TablaDescripcion);
             }
             dataColores.DataSource = tabla;
-            // Width 0 hides the raw colour name while keeping it readable, since selection and
-            // deletion take their key from this cell.
-            dataColores.Columns[0].Width = 0;
+            // The minimum width (Windows clamps 0 to it; Mono throws) hides the raw colour name
+            // while keeping it readable, since selection and deletion take their key from this cell.
+            dataColores.Columns[0].Width = dataColores.Columns[0].MinimumWidth;
             dataColores.Columns[1].Width = 30;
             dataColores.Columns[2].Width = 300;
         }

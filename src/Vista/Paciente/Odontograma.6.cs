@@ -2232,7 +2232,6 @@ namespace ClinicaDental.Vista.Paciente
             lb_37.Size = new Size(42, 46);
             lb_37.TabIndex = 28;
             lb_37.Text = "_";
-            lb_37.Click += label4_Click;
             lb_37.MouseClick += lb_37_MouseClick;
             // 
             // lb_36

@@ -289,7 +289,7 @@ namespace ClinicaDental.Vista.Paciente
 
             // lb_id.Text is passed as-is as the lookup key, so it must already hold the patient id
             // before this runs.
-            foreach (Odontograma f in C.MostrarOdontograma(lb_id.Text))
+            foreach (Modelo.Odontograma f in C.MostrarOdontograma(lb_id.Text))
             {
                 ((Guna.UI2.WinForms.Suite.TextBox)(txtComentarios)).Text = f.comentarios;
                 // The date goes in through the picker's Text property, so the stored string has to
