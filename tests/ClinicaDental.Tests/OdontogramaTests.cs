@@ -95,6 +95,22 @@ namespace ClinicaDental.Tests
         }
 
         [Fact]
+        public void Odontograma_deja_ver_y_marcar_los_dientes_de_abajo()
+        {
+            Form f = Pantallas.Abrir("Odontograma", (paciente++).ToString());
+            foreach (int diente in Enumerable.Range(1, 8).SelectMany(n => new[] { 10 + n, 20 + n, 30 + n, 40 + n }))
+            {
+                Label lb = f.Campo<Label>("lb_" + diente);
+                Point centro = lb.Location + new Size(lb.Width / 2, lb.Height / 2);
+                Assert.True(lb.Parent.ClientRectangle.Contains(centro), lb.Name + " queda fuera de " + lb.Parent.Name);
+            }
+            Marcar(f, "lb_37", "op5");
+            Assert.Equal("*", f.Texto("lb_37"));
+            Assert.Contains("37. CARIES", f.Texto("txtEstado"));
+            f.Close();
+        }
+
+        [Fact]
         public void Odonto_limpiar_borra_dientes_y_caras()
         {
             Form f = Pantallas.Abrir("Odonto", (paciente++).ToString());

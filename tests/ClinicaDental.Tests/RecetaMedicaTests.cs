@@ -71,7 +71,7 @@ namespace ClinicaDental.Tests
         }
 
         [Fact]
-        public void Imprimir_llena_la_plantilla_PDF()
+        public void Imprimir_llena_la_plantilla_PDF_tambien_la_segunda_vez()
         {
             string recetas = Path.Combine(Constantes.rutaPDF, "Recetas");
             Directory.CreateDirectory(Path.Combine(recetas, "Plantilla"));
@@ -82,8 +82,10 @@ namespace ClinicaDental.Tests
 
             Form f = Pantallas.Abrir(args);
             f.Llamar("btnImprimir_Click");
+            f.Campo<Control>("txtIngreso").Text = "Reposo";
+            f.Llamar("btnImprimir_Click");
             AcroFields campos = new PdfReader(salida).AcroFields;
-            Assert.Equal(new[] { "Elena Lopez", "34", "F", "01/02/2024", "Amoxicilina" }, new[] { "NOMBRE", "EDAD", "SEXO", "FECHA", "Contenido" }.Select(campos.GetField));
+            Assert.Equal(new[] { "Elena Lopez", "34", "F", "01/02/2024", "Reposo" }, new[] { "NOMBRE", "EDAD", "SEXO", "FECHA", "Contenido" }.Select(campos.GetField));
             f.Close();
         }
     }

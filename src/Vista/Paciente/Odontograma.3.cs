@@ -765,8 +765,10 @@ namespace ClinicaDental.Vista.Paciente
         }
 
         /// <summary>
-        /// Each tooth label is moved onto the control for its quadrant. A Transparent BackColor
-        /// then shows that parent's image instead of the form behind it.
+        /// Each upper tooth label (11-18, 21-28) is moved onto the image of its quadrant. A Transparent
+        /// BackColor then shows that image instead of the form behind it. The lower labels stay
+        /// where the designer puts them, under their surface buttons: moved into the lower images
+        /// they would fall outside them.
         /// </summary>
         private void quitarFondo()
         {
@@ -789,24 +791,6 @@ namespace ClinicaDental.Vista.Paciente
             lb_26.Parent = this.DereAriba;
             lb_27.Parent = this.DereAriba;
             lb_28.Parent = this.DereAriba;
-            //Abajo derecho lado derecho paciente
-            lb_31.Parent = this.DereAbajo;
-            lb_32.Parent = this.DereAbajo;
-            lb_33.Parent = this.DereAbajo;
-            lb_34.Parent = this.DereAbajo;
-            lb_35.Parent = this.DereAbajo;
-            lb_36.Parent = this.DereAbajo;
-            lb_37.Parent = this.DereAbajo;
-            lb_38.Parent = this.DereAbajo;
-            //Abajo izquierda lado izquierdo paciente
-            lb_41.Parent = this.IzqAbajo;
-            lb_42.Parent = this.IzqAbajo;
-            lb_43.Parent = this.IzqAbajo;
-            lb_44.Parent = this.IzqAbajo;
-            lb_45.Parent = this.IzqAbajo;
-            lb_46.Parent = this.IzqAbajo;
-            lb_47.Parent = this.IzqAbajo;
-            lb_48.Parent = this.IzqAbajo;
         }
         /// <summary>
         /// Every tooth label routes its click to menu with its own label, so lbSeleccionado always

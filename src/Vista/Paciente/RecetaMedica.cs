@@ -208,7 +208,8 @@ namespace ClinicaDental.Vista.Paciente
             string inputPdfPath = pdfTemplate;
             string newFile = url + "\\" + "Receta_" + lbIDConsulta.Text + ".pdf";
             PdfReader reader = new PdfReader(inputPdfPath);
-            PdfStamper pdfStamper = new PdfStamper(reader, new FileStream(newFile, FileMode.Create));
+            FileStream salida = new FileStream(newFile, FileMode.Create);
+            PdfStamper pdfStamper = new PdfStamper(reader, salida);
             AcroFields pdfFormFields = pdfStamper.AcroFields;
             
             // These field names must match the AcroForm field names in the template exactly.
@@ -228,9 +229,10 @@ namespace ClinicaDental.Vista.Paciente
 
             // Leaving the form unflattened keeps the fields editable in the opened PDF.
             pdfStamper.FormFlattening = false;
-            // Close writes the output and releases the file. It has to come before Process.Start
-            // so the viewer opens a complete file.
+            // Close writes the output; the stream is closed after it to release the file. Both have
+            // to come before Process.Start so the viewer opens a complete file.
             pdfStamper.Close();
+            salida.Close();
             Process.Start(newFile);
             Msg("Datos asignados", Alert.T.OK);
         }
