@@ -103,8 +103,8 @@ namespace ClinicaDental.Vista.Paciente
                     {
                         // Image.FromFile keeps the file open while the image is held by the
                         // PictureBox.
-                        foto.Image = Image.FromFile((Constantes.rutaimg + item.nombre).Replace('\\', System.IO.Path.DirectorySeparatorChar));
-                        Image buscar = foto.Image = Image.FromFile((Constantes.rutaimg + item.nombre).Replace('\\', System.IO.Path.DirectorySeparatorChar));
+                        foto.Image = Image.FromFile(Ruta(Constantes.rutaimg + item.nombre));
+                        Image buscar = foto.Image = Image.FromFile(Ruta(Constantes.rutaimg + item.nombre));
                         btnEditarImagen.Enabled = true;
 
                         dt.Rows.Add(item.nombre);
@@ -124,6 +124,13 @@ namespace ClinicaDental.Vista.Paciente
             Alert msgAlert = new Alert();
             msgAlert.Alerta(msg, type);
         }
+
+        /// <summary>
+        /// Image.FromFile and Image.Save hand the path straight to GDI+, which MONO_IOMAP does not
+        /// reach, so the backslashes of the stored names become the system's separator. On Windows
+        /// nothing changes.
+        /// </summary>
+        static string Ruta(string ruta) => ruta.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
         private void btnGuardar_Click(object sender, EventArgs e)
         {
@@ -150,7 +157,7 @@ namespace ClinicaDental.Vista.Paciente
                 folder += Constantes.crearFolder(Constantes.rutaimg);
                 string urlCompleta = folder + "\\foto_" + formatoFecha.Trim() + "_" + lb_id.Text + ".png";
 
-                foto.Image.Save(urlCompleta.Replace('\\', System.IO.Path.DirectorySeparatorChar), ImageFormat.Png);
+                foto.Image.Save(Ruta(urlCompleta), ImageFormat.Png);
 
                 Placas nuevo = new Placas
                 {
@@ -245,7 +252,7 @@ namespace ClinicaDental.Vista.Paciente
                     // stored name with its leading backslash.
                     string fotos = dataImagenes.Rows[e.RowIndex].Cells[0].Value.ToString();
 
-                    foto.Image = Image.FromFile((Constantes.rutaimg + fotos).Replace('\\', System.IO.Path.DirectorySeparatorChar));
+                    foto.Image = Image.FromFile(Ruta(Constantes.rutaimg + fotos));
                     lbURLimg.Text = fotos;
                     btnEditarImagen.Enabled = true;
                 }
@@ -273,7 +280,7 @@ namespace ClinicaDental.Vista.Paciente
                 }
                 else
                 {
-                    foto.Image = Image.FromFile((Constantes.rutaimg + fotoSeleccionado).Replace('\\', System.IO.Path.DirectorySeparatorChar));
+                    foto.Image = Image.FromFile(Ruta(Constantes.rutaimg + fotoSeleccionado));
                     btnEditarImagen.Enabled = true;
 
                 }
