@@ -13,22 +13,19 @@ namespace ClinicaDental.Tests
     {
         static int paciente = 50;
 
-        static void Poner(Form f, string campo, object valor) =>
-            f.GetType().GetField(campo, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static).SetValue(f, valor);
-
         /// <summary>
         /// What a menu click leaves before its item runs: the tooth label or surface button it
         /// was opened on. (The popup menu itself holds the test thread.)
         /// </summary>
         static void Marcar(Form f, string diente, string opcion)
         {
-            Poner(f, "lbSeleccionado", f.Campo<Label>(diente));
+            f.Poner("lbSeleccionado", f.Campo<Label>(diente));
             f.Llamar(opcion);
         }
 
         static void Pintar(Form f, string cara, string color)
         {
-            Poner(f, "btnSeleccionado", f.Campo<Button>(cara));
+            f.Poner("btnSeleccionado", f.Campo<Button>(cara));
             f.Llamar("prueba", new MenuItem { Tag = color }, EventArgs.Empty);
         }
 
@@ -139,8 +136,8 @@ namespace ClinicaDental.Tests
             OdontogramaControlador.Instancia.ElimiarInfo();
             OdontogramaControlador.Instancia.GuardarTablaColores(new Modelo.Odontograma { TablaColor = "Red", TablaDescripcion = "Caries" });
             Form f = Pantallas.Abrir(pantalla, (paciente++).ToString());
-            Poner(f, "idSeleccionado", "Red");
-            Poner(f, "ColorSeleccionado", "Red");
+            f.Poner("idSeleccionado", "Red");
+            f.Poner("ColorSeleccionado", "Red");
 
             f.Llamar("Crear");
             Assert.Equal("-", Paleta().id_Color.Text);
@@ -154,7 +151,7 @@ namespace ClinicaDental.Tests
             Guardar(Paleta(), "Green", "Sano");
             Assert.Equal(new[] { "Green=Sano", "Blue=Resina" }, Leyenda(f));
 
-            Poner(f, "idSeleccionado", "Blue");
+            f.Poner("idSeleccionado", "Blue");
             Pantallas.ResponderSi();
             f.Llamar("Eliminar");
             Assert.Equal(new[] { "Green=Sano" }, Leyenda(f));

@@ -33,6 +33,8 @@ namespace ClinicaDental.Tests
 
         public static T Campo<T>(this Form f, string nombre) => (T)f.GetType().GetField(nombre, Todo).GetValue(f);
 
+        public static void Poner(this Form f, string nombre, object valor) => f.GetType().GetField(nombre, Todo | BindingFlags.Static).SetValue(f, valor);
+
         public static string Texto(this Form f, string nombre) => f.Campo<Control>(nombre).Text;
 
         public static void Esperar(Func<bool> condicion, double segundos = 10)

@@ -33,7 +33,7 @@ namespace ClinicaDental.Tests
         /// </summary>
         static void ClicDerecho(Form f, int fila)
         {
-            f.GetType().GetField("fotoSeleccionado", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(f, Tabla(f).Rows[fila].Cells[0].Value.ToString());
+            f.Poner("fotoSeleccionado", Tabla(f).Rows[fila].Cells[0].Value.ToString());
         }
 
         [Fact]
