@@ -205,13 +205,9 @@ namespace ClinicaDental.Controlador
                 SQLiteCommand cmd = new SQLiteCommand(sql, cn);
                 cmd.Parameters.Add(new SQLiteParameter("@TablaColor", obj.TablaColor));
                 cmd.CommandType = CommandType.Text;
-                SQLiteDataAdapter da = new SQLiteDataAdapter(cmd);
-                DataTable dt = new DataTable();
-                da.Fill(dt);
-                if (dt.Rows.Count > 0)
+                if (cmd.ExecuteNonQuery() < 1)
                 {
-                    res = true;
-
+                    res = false;
                 }
             }
             return res;

@@ -47,7 +47,7 @@ namespace ClinicaDental.Controlador
                 }
                 else
                 {
-                    sql = "SELECT * FROM DatosPaciente where id like '%' || @texto || '%' Order by folio desc limit 1";
+                    sql = "SELECT * FROM DatosPaciente where id = @texto Order by folio desc limit 1";
                 }
                 
                 SQLiteCommand cmd = new SQLiteCommand(sql, cn);
@@ -132,8 +132,7 @@ namespace ClinicaDental.Controlador
             return res;
         }
         /// <summary>
-        /// res starts true and is never set false, so the method returns true even when no patient
-        /// had that id. Fill on a DELETE produces no rows.
+        /// Returns false when no patient had that id.
         /// </summary>
         public bool EliminarPaciente(Paciente obj)
         {
@@ -146,13 +145,9 @@ namespace ClinicaDental.Controlador
                 SQLiteCommand cmd = new SQLiteCommand(sql, cn);
                 cmd.Parameters.Add(new SQLiteParameter("@id", obj.id));
                 cmd.CommandType = CommandType.Text;
-                SQLiteDataAdapter da = new SQLiteDataAdapter(cmd);
-                DataTable dt = new DataTable();
-                da.Fill(dt);
-                if (dt.Rows.Count > 0)
+                if (cmd.ExecuteNonQuery() < 1)
                 {
-                    res = true;
-
+                    res = false;
                 }
             }
             return res;

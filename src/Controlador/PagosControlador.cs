@@ -62,14 +62,10 @@ namespace ClinicaDental.Controlador
                 cmd.Parameters.Add(new SQLiteParameter("@precio", obj.precio));
                 cmd.Parameters.Add(new SQLiteParameter("@idPaciente", obj.idPaciente));
                 cmd.CommandType = CommandType.Text;
-                // The DELETE runs through Fill; a DELETE returns no rows, so the count check below
-                // never changes the result and this always returns true.
-                SQLiteDataAdapter ada = new SQLiteDataAdapter(cmd);
-                DataTable dt = new DataTable();
-                ada.Fill(dt);
-                if (dt.Rows.Count > 0)
+                // False when no row matched.
+                if (cmd.ExecuteNonQuery() < 1)
                 {
-                    retorno = true;
+                    retorno = false;
                 }
             }
 
@@ -204,12 +200,9 @@ namespace ClinicaDental.Controlador
                 SQLiteCommand cmd = new SQLiteCommand(consulta, conexion);
                 cmd.Parameters.Add(new SQLiteParameter("@id", obj.id));
                 cmd.CommandType = CommandType.Text;
-                SQLiteDataAdapter ada = new SQLiteDataAdapter(cmd);
-                DataTable dt = new DataTable();
-                ada.Fill(dt);
-                if (dt.Rows.Count > 0)
+                if (cmd.ExecuteNonQuery() < 1)
                 {
-                    retorno = true;
+                    retorno = false;
                 }
             }
 
@@ -222,9 +215,11 @@ namespace ClinicaDental.Controlador
             using (var conexion = new SQLiteConnection(CadenaBD))
             {
                 conexion.Open();
-                string consulta = "update Montos set fecha=@fecha where id=@id";
+                string consulta = "update Pagos set fecha=@fecha where concepto=@concepto and precio=@precio and idPaciente=@idPaciente";
                 SQLiteCommand cmd = new SQLiteCommand(consulta, conexion);
-                cmd.Parameters.Add(new SQLiteParameter("@id", obj.idPaciente));
+                cmd.Parameters.Add(new SQLiteParameter("@concepto", obj.concepto));
+                cmd.Parameters.Add(new SQLiteParameter("@precio", obj.precio));
+                cmd.Parameters.Add(new SQLiteParameter("@idPaciente", obj.idPaciente));
                 cmd.Parameters.Add(new SQLiteParameter("@fecha", obj.fecha));
                 cmd.CommandType = CommandType.Text;
                 if (cmd.ExecuteNonQuery() < 1)

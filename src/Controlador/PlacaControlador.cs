@@ -37,16 +37,20 @@ namespace ClinicaDental.Controlador
 
 
 
-        public bool UpdatePlacas(Modelo.Placas obj)
+        /// <summary>
+        /// Renames the patient's entry called nombreAnterior to obj.nombre.
+        /// </summary>
+        public bool UpdatePlacas(Modelo.Placas obj, string nombreAnterior)
         {
             bool retorno = true;
             using (var conexion = new SQLiteConnection(CadenaBD))
             {
                 conexion.Open();
-                string consulta = "update Placas set nombre=@nombre where idPaciente=@id and nombre=@nombre";
+                string consulta = "update Placas set nombre=@nombre where idPaciente=@id and nombre=@anterior";
                 SQLiteCommand cmd = new SQLiteCommand(consulta, conexion);
                 cmd.Parameters.Add(new SQLiteParameter("@id", obj.idPaciente));
                 cmd.Parameters.Add(new SQLiteParameter("@nombre", obj.nombre));
+                cmd.Parameters.Add(new SQLiteParameter("@anterior", nombreAnterior));
                 cmd.CommandType = CommandType.Text;
                 if (cmd.ExecuteNonQuery() < 1)
                 {
@@ -58,8 +62,7 @@ namespace ClinicaDental.Controlador
         }
 
         /// <summary>
-        /// Matches by name only, so a name shared by several patients removes the entry for all of
-        /// them.
+        /// Removes the entry with that name of that patient only; false when there was none.
         /// </summary>
         public bool EliminarPlacas(Modelo.Placas obj)
         {
@@ -67,16 +70,14 @@ namespace ClinicaDental.Controlador
             using (var conexion = new SQLiteConnection(CadenaBD))
             {
                 conexion.Open();
-                string consulta = "DELETE FROM Placas WHERE nombre=@nombre";
+                string consulta = "DELETE FROM Placas WHERE nombre=@nombre and idPaciente=@id";
                 SQLiteCommand cmd = new SQLiteCommand(consulta, conexion);
                 cmd.Parameters.Add(new SQLiteParameter("@nombre", obj.nombre));
+                cmd.Parameters.Add(new SQLiteParameter("@id", obj.idPaciente));
                 cmd.CommandType = CommandType.Text;
-                SQLiteDataAdapter ada = new SQLiteDataAdapter(cmd);
-                DataTable dt = new DataTable();
-                ada.Fill(dt);
-                if (dt.Rows.Count > 0)
+                if (cmd.ExecuteNonQuery() < 1)
                 {
-                    retorno = true;
+                    retorno = false;
                 }
             }
 

@@ -239,8 +239,7 @@ namespace ClinicaDental.Controlador
 
 
         /// <summary>
-        /// The Fill result is never used to set false, so this returns true whether or not a row
-        /// existed.
+        /// Returns false when no template had that id.
         /// </summary>
         public bool EliminarPlantilla(Modelo.Plantillas p)
         {
@@ -252,12 +251,9 @@ namespace ClinicaDental.Controlador
                 SQLiteCommand cmd = new SQLiteCommand(consulta, conexion);
                 cmd.Parameters.Add(new SQLiteParameter("@id", p.id));
                 cmd.CommandType = CommandType.Text;
-                SQLiteDataAdapter ada = new SQLiteDataAdapter(cmd);
-                DataTable dt = new DataTable();
-                ada.Fill(dt);
-                if (dt.Rows.Count > 0)
+                if (cmd.ExecuteNonQuery() < 1)
                 {
-                    retorno = true;
+                    retorno = false;
                 }
             }
 
@@ -292,7 +288,7 @@ namespace ClinicaDental.Controlador
 
 
         /// <summary>
-        /// Same pattern as EliminarPlantilla: returns true even when no consultation had that id.
+        /// Same pattern as EliminarPlantilla: returns false when no consultation had that id.
         /// </summary>
         public bool EliminarConsulta(Modelo.Consulta p)
         {
@@ -304,12 +300,9 @@ namespace ClinicaDental.Controlador
                 SQLiteCommand cmd = new SQLiteCommand(consulta, conexion);
                 cmd.Parameters.Add(new SQLiteParameter("@id", p.id));
                 cmd.CommandType = CommandType.Text;
-                SQLiteDataAdapter ada = new SQLiteDataAdapter(cmd);
-                DataTable dt = new DataTable();
-                ada.Fill(dt);
-                if (dt.Rows.Count > 0)
+                if (cmd.ExecuteNonQuery() < 1)
                 {
-                    retorno = true;
+                    retorno = false;
                 }
             }
 

@@ -126,31 +126,18 @@ namespace ClinicaDental.Controlador
 
         /// <summary>
         /// Restores only Login.db from the backup folder into the application folder;
-        /// Odontograma.db is not restored. The existing file is deleted first for the same reason
-        /// as in the backup.
+        /// Odontograma.db is not restored. The copy overwrites the existing file, so a missing or
+        /// unreadable backup leaves it as it was.
         /// </summary>
         public void StartRecuperarInfo()
         {
             String DBPath = Modelo.Constantes.rutaSQL + "\\RespaldoBD\\Login.db";
             string backUpPath = AppDomain.CurrentDomain.BaseDirectory + "\\DB_SQLite";
             Modelo.Constantes.crearFolder(backUpPath);
-            if (System.IO.File.Exists(backUpPath + "\\Login.db"))
-            {
-                try
-                {
-                    System.IO.File.Delete(Modelo.Constantes.crearFolder(backUpPath) + "\\Login.db");
-
-                }
-                catch (Exception ex)
-                {
-                    Msg(ex.Message, Alert.T.Error);
-
-                }
-            }
 
             try
             {
-                System.IO.File.Copy(DBPath, backUpPath + "\\Login.db");
+                System.IO.File.Copy(DBPath, backUpPath + "\\Login.db", true);
                 Msg("Se ha generado el respaldo de la BD", Alert.T.OK);
                 // Reports the application folder the file was copied into, not the backup source.
                 Msg("Ubicado en: " + backUpPath, Alert.T.Aviso);

@@ -11,7 +11,7 @@ namespace ClinicaDental.Controlador
             string src = Path.Combine(filePath, srcFilename);
             string dest = Path.Combine(filePath, destFileName);
 
-            if(File.Exists(dest)) File.Delete(dest);
+            if(!IsCopy && File.Exists(src) && File.Exists(dest)) File.Delete(dest);
 
             if(IsCopy)
             {
@@ -28,9 +28,7 @@ namespace ClinicaDental.Controlador
             string src = Path.Combine(filePath, srcFilename);
             string dest = Path.Combine(filePath, destFileName);
 
-            if(File.Exists(dest)) File.Delete(dest);
-
-            File.Copy(src, dest);
+            File.Copy(src, dest, true);
         }
     }
 }

@@ -68,12 +68,9 @@ namespace ClinicaDental.Controlador
                 SQLiteCommand cmd = new SQLiteCommand(cadena, cnx);
                 cmd.Parameters.Add(new SQLiteParameter("@id", obj));
                 cmd.CommandType = System.Data.CommandType.Text;
-                DataTable tabla = new DataTable();
-                SQLiteDataAdapter adaptador = new SQLiteDataAdapter(cmd);
-                adaptador.Fill(tabla);
-                if (tabla.Rows.Count > 0)
+                if (cmd.ExecuteNonQuery() < 1)
                 {
-                    r = true;
+                    r = false;
                 }
             }
             return r;

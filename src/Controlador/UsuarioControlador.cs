@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Data.SQLite;
 using System.Configuration;
+using System.Security.Cryptography;
 using System.Collections.Generic;
 using ClinicaDental.Modelo;
 using ClinicaDental.Vista.Alerts;
@@ -41,27 +42,52 @@ namespace ClinicaDental.Controlador
                 using (SQLiteConnection cnx = new SQLiteConnection(Cadena_BD))
                 {
                     cnx.Open();
-                    String cadena = "SELECT * FROM Usuarios WHERE user=@user AND password=@password";
+                    String cadena = "SELECT * FROM Usuarios WHERE user=@user";
                     SQLiteCommand cmd = new SQLiteCommand(cadena, cnx);
                     cmd.Parameters.Add(new SQLiteParameter("@user", obj.user));
-                    cmd.Parameters.Add(new SQLiteParameter("@password", obj.password));
                     cmd.CommandType = System.Data.CommandType.Text;
                     DataTable tabla = new DataTable();
                     SQLiteDataAdapter adaptador = new SQLiteDataAdapter(cmd);
                     adaptador.Fill(tabla);
-                    if (tabla.Rows.Count > 0)
+                    foreach (DataRow fila in tabla.Rows)
                     {
-                        r = true;
+                        if (ClaveValida(obj.password, fila["password"].ToString()))
+                        {
+                            r = true;
+                        }
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                Msg("No encontro la Base de Datos", Alert.T.Info);
+                Msg(ex.Message, Alert.T.Error);
             }
             
             return r;
         }
+
+        /// <summary>
+        /// A password is stored as "salt:hash" (PBKDF2, both in Base64), never as typed.
+        /// </summary>
+        static string Cifrar(string clave, byte[] sal = null)
+        {
+            if (sal == null)
+            {
+                sal = new byte[16];
+                using (var aleatorio = RandomNumberGenerator.Create()) { aleatorio.GetBytes(sal); }
+            }
+            using (var pbkdf2 = new Rfc2898DeriveBytes(clave, sal, 10000, HashAlgorithmName.SHA256))
+            {
+                return Convert.ToBase64String(sal) + ":" + Convert.ToBase64String(pbkdf2.GetBytes(32));
+            }
+        }
+
+        static bool ClaveValida(string clave, string guardada)
+        {
+            string[] partes = guardada.Split(':');
+            return partes.Length == 2 && Cifrar(clave, Convert.FromBase64String(partes[0])) == guardada;
+        }
+
         public bool GuardarUsuario(Usuario obj)
         {
             bool r = true;
@@ -73,7 +99,7 @@ namespace ClinicaDental.Controlador
                 cmd.Parameters.Add(new SQLiteParameter("@nombre", obj.nombre));
                 cmd.Parameters.Add(new SQLiteParameter("@apellido", obj.apellido));
                 cmd.Parameters.Add(new SQLiteParameter("@user", obj.user));
-                cmd.Parameters.Add(new SQLiteParameter("@password", obj.password));
+                cmd.Parameters.Add(new SQLiteParameter("@password", Cifrar(obj.password)));
                 cmd.Parameters.Add(new SQLiteParameter("@correo", obj.correo));
                 cmd.Parameters.Add(new SQLiteParameter("@clinica", obj.clinica));
                 cmd.CommandType = System.Data.CommandType.Text;
@@ -126,10 +152,7 @@ namespace ClinicaDental.Controlador
                 SQLiteCommand cmd = new SQLiteCommand(cadena, cnx);
                 cmd.Parameters.Add(new SQLiteParameter("@id", obj.id));
                 cmd.CommandType = System.Data.CommandType.Text;
-                DataTable tabla = new DataTable();
-                SQLiteDataAdapter adaptador = new SQLiteDataAdapter(cmd);
-                adaptador.Fill(tabla);
-                if (tabla.Rows.Count > 0)
+                if (cmd.ExecuteNonQuery() > 0)
                 {
                     r = true;
                 }

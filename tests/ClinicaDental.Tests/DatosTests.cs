@@ -38,6 +38,11 @@ namespace ClinicaDental.Tests
 
             c.EliminarPaciente(ana);
             Assert.Equal("Berta", c.Listar("-1").Single().nombre);
+
+            // An id is matched whole: the ten later patients include one whose id holds Berta's.
+            Paciente berta = c.filtro("Berta").Single();
+            for (int i = 0; i < 10; i++) { c.GuardarPaciente(NuevoPaciente(3, "Otro")); }
+            Assert.Equal("Berta", c.filtro(berta.id.ToString(), false).Single().nombre);
         }
 
         [Fact]
@@ -84,6 +89,10 @@ namespace ClinicaDental.Tests
             Assert.Equal(new[] { 800, 300 }, new[] { ultimo.Monto_Total, ultimo.Abono });
             c.Eliminar(ultimo);
             Assert.Equal(1300, c.ListarMontos("3").Single().Monto_Total);
+
+            Assert.True(c.UpdatePago(new Pagos { concepto = "Resina", precio = 800, idPaciente = "3", fecha = "09/09/2024" }));
+            Assert.Equal("09/09/2024", c.Listar("3").Single().fecha);
+            Assert.Equal("01/02/2024", c.ListarMontos("3").Single().fecha);
         }
 
         [Fact]
@@ -112,11 +121,12 @@ namespace ClinicaDental.Tests
             Assert.True(c.GuardarUsuario(new Usuario { nombre = "Mario", apellido = "Ruiz", user = "mario", password = "otra", correo = "mario@clinica.mx", clinica = "Sonrisas" }));
             Assert.True(c.login(new Usuario { user = "laura", password = "secreta" }));
             Assert.False(c.login(new Usuario { user = "laura", password = "otra" }));
+            Assert.DoesNotContain("secreta", c.Listar("laura", "laura@clinica.mx").Single().password);
 
             Assert.Equal(2, c.Listar().Count);
             Usuario mario = c.Listar("mario", "mario@clinica.mx").Single();
             Assert.Empty(c.Listar("mario", "laura@clinica.mx"));
-            c.ElimiarUsuario(mario);
+            Assert.True(c.ElimiarUsuario(mario));
             Assert.Equal("laura", c.Listar().Single().user);
         }
 
@@ -126,12 +136,13 @@ namespace ClinicaDental.Tests
             var c = PlacaControlador.Instancia;
             Assert.True(c.GuardarPlacas(new Placas { idPaciente = 10, nombre = "\\foto_b_10.png" }));
             Assert.True(c.GuardarPlacas(new Placas { idPaciente = 10, nombre = "\\foto_a_10.png" }));
-            Assert.True(c.GuardarPlacas(new Placas { idPaciente = 2, nombre = "\\foto_c_2.png" }));
+            Assert.True(c.GuardarPlacas(new Placas { idPaciente = 2, nombre = "\\foto_a_10.png" }));
             Assert.Equal(new[] { "\\foto_a_10.png", "\\foto_b_10.png" }, c.ListarPlacas("10").Select(p => p.nombre));
             Assert.Equal(3, c.filtrarPlacas("").Count);
-            Assert.True(c.UpdatePlacas(new Placas { idPaciente = 10, nombre = "\\foto_a_10.png" }));
-            c.EliminarPlacas(new Placas { nombre = "\\foto_a_10.png" });
-            Assert.Equal("\\foto_b_10.png", c.ListarPlacas("10").Single().nombre);
+            Assert.True(c.UpdatePlacas(new Placas { idPaciente = 10, nombre = "\\foto_c_10.png" }, "\\foto_b_10.png"));
+            Assert.True(c.EliminarPlacas(new Placas { idPaciente = 10, nombre = "\\foto_a_10.png" }));
+            Assert.Equal("\\foto_c_10.png", c.ListarPlacas("10").Single().nombre);
+            Assert.Equal("\\foto_a_10.png", c.ListarPlacas("2").Single().nombre);
         }
 
         [Fact]
@@ -194,6 +205,10 @@ namespace ClinicaDental.Tests
             File.WriteAllText(principal, "dañada");
             RespaldoBD.Instancia.StartRecuperarInfo();
             Assert.Equal(original, File.ReadAllBytes(principal));
+
+            File.Delete(Path.Combine(respaldo, "Login.db"));
+            RespaldoBD.Instancia.StartRecuperarInfo();
+            Assert.Equal(original, File.ReadAllBytes(principal));
         }
 
         [Fact]
@@ -215,6 +230,10 @@ namespace ClinicaDental.Tests
             Restore.RestoreDB(carpeta, "Login.bak", "Login.db");
             Assert.Equal("datos", File.ReadAllText(Path.Combine(carpeta, "Login.db")));
             Assert.False(File.Exists(Path.Combine(carpeta, "Login.bak")));
+
+            Assert.ThrowsAny<IOException>(() => Restore.RestoreDB(carpeta, "Login.bak", "Login.db", true));
+            Assert.ThrowsAny<IOException>(() => Restore.RestoreDB(carpeta, "Login.bak", "Login.db"));
+            Assert.Equal("datos", File.ReadAllText(Path.Combine(carpeta, "Login.db")));
             Directory.Delete(carpeta, true);
         }
     }
