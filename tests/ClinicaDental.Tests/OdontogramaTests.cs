@@ -61,6 +61,7 @@ namespace ClinicaDental.Tests
             Pintar(f, "b18_1", "Red");
             Assert.Equal(Color.Red.ToArgb(), f.Campo<Button>("b18_1").BackColor.ToArgb());
             Marcar(f, "lb_37", "op5");
+            Marcar(f, "lb_11", "op1");
             Pintar(f, "b37_4", "Red");
             f.Campo<Control>("txtComentarios").Text = "Revisar en un mes";
             string fecha = f.Texto("txtFecha");
@@ -71,6 +72,7 @@ namespace ClinicaDental.Tests
             Assert.Equal(new[] { "X", "*", "Red", "Red", "Revisar en un mes", fecha },
                 new[] { "lb_18", "lb_37", "b18_1", "b37_4", "txtComentarios", "txtFecha" }.Select(otra.Texto));
             Assert.Equal(Color.Red.ToArgb(), otra.Campo<Button>("b37_4").BackColor.ToArgb());
+            Assert.Equal(new[] { Color.Red, Color.Blue }.Select(c => c.ToArgb()), new[] { "lb_18", "lb_11" }.Select(l => otra.Campo<Label>(l).ForeColor.ToArgb()));
             Assert.False(otra.Campo<Control>("btnNuevo").Enabled);
             otra.Close();
         }
@@ -81,6 +83,9 @@ namespace ClinicaDental.Tests
             OdontogramaControlador.Instancia.ElimiarInfo();
             Form odonto = Pantallas.Abrir("Odonto", (paciente++).ToString());
             Button cara = odonto.Campo<Button>("b37_4");
+            typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cara, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+            Assert.Same(cara, odonto.Campo<Button>("btnSeleccionado"));
+            cara = odonto.Campo<Button>("b37_5");
             typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cara, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
             Assert.Same(cara, odonto.Campo<Button>("btnSeleccionado"));
             odonto.Close();
@@ -101,6 +106,9 @@ namespace ClinicaDental.Tests
                 Point centro = lb.Location + new Size(lb.Width / 2, lb.Height / 2);
                 Assert.True(lb.Parent.ClientRectangle.Contains(centro), lb.Name + " queda fuera de " + lb.Parent.Name);
             }
+            Control fecha = f.Campo<Control>("txtFecha");
+            Assert.True(fecha.Parent.ClientRectangle.Contains(fecha.Bounds), "txtFecha queda fuera de " + fecha.Parent.Name);
+            Assert.DoesNotContain(fecha.Parent.Controls.Cast<Control>().TakeWhile(c => c != fecha), c => c.Visible && c.Bounds.IntersectsWith(fecha.Bounds));
             Marcar(f, "lb_37", "op5");
             Assert.Equal("*", f.Texto("lb_37"));
             Assert.Contains("37. CARIES", f.Texto("txtEstado"));

@@ -39,10 +39,11 @@ namespace ClinicaDental.Tests
         [Fact]
         public void Abrir_lista_las_placas_y_muestra_la_ultima()
         {
+            PlacaControlador.Instancia.GuardarPlacas(new Placas { idPaciente = 30, nombre = "\\foto_0_30.png" });
             Placa(30, "foto_a_30.png", System.Drawing.Color.Red);
             string ultima = Placa(30, "foto_b_30.png", System.Drawing.Color.Blue);
             Form f = Pantallas.Abrir("RX", "30");
-            Assert.Equal(2, Tabla(f).Rows.Count);
+            Assert.Equal(3, Tabla(f).Rows.Count);
             Assert.Equal(ultima, f.Texto("lbURLimg"));
             Assert.Equal(System.Drawing.Color.Blue.ToArgb(), Color(f).ToArgb());
             f.Close();
@@ -58,6 +59,9 @@ namespace ClinicaDental.Tests
             string elegida = Path.Combine(Path.GetTempPath(), "elegida.png");
             using (var imagen = new Bitmap(8, 8)) { using (Graphics g = Graphics.FromImage(imagen)) g.Clear(System.Drawing.Color.Green); imagen.Save(elegida, ImageFormat.Png); }
             Form f = Pantallas.Abrir("RX", "32");
+            f.Llamar("btnGuardar_Click");
+            Assert.Empty(PlacaControlador.Instancia.ListarPlacas("32"));
+            Assert.DoesNotContain("Correcto", Pantallas.UltimaAlerta());
             PictureBox foto = f.Campo<PictureBox>("foto");
             foto.ImageLocation = elegida;
             Pantallas.Esperar(() => foto.Image != null);
@@ -112,7 +116,9 @@ namespace ClinicaDental.Tests
             f.Llamar("btnTomarFoto_Click");
             Assert.True(f.Campo<Control>("PanelFoto").Visible);
             Pantallas.Esperar(() => vivo.Image != null);
-            Assert.NotNull(vivo.Image);
+            Image primera = vivo.Image;
+            Pantallas.Esperar(() => vivo.Image != primera);
+            Assert.Throws<ArgumentException>(() => primera.Width);
 
             f.Llamar("btnCapturarFoto_Click");
             Assert.Same(vivo.Image, f.Campo<PictureBox>("foto").Image);

@@ -50,6 +50,9 @@ namespace ClinicaDental.Tests
         {
             var f = (Vista.Paciente.RecetaMedica)Pantallas.Abrir();
             Assert.NotEqual("0", f.lbIDPaciente.Text);
+            var otra = (Vista.Paciente.RecetaMedica)Pantallas.Abrir();
+            Assert.NotEqual(f.lbIDConsulta.Text, otra.lbIDConsulta.Text);
+            otra.Close();
             f.Llamar("btnGuardar_Click");
             Assert.Equal("Error , ingrese el nombre del paciente!!", Pantallas.UltimaAlerta());
             Assert.Empty(PlantillasControlador.Instancia.ListarConsultas(f.lbIDPaciente.Text));

@@ -56,10 +56,10 @@ namespace ClinicaDental.Vista.Paciente
             string color = "";
             if (text == "_") { color = "Black"; }
             if (text == "☺") { color = "Green"; }
-            if (text == "-") { color = "Red"; }
+            if (text == "-") { color = "Blue"; }
             if (text == "/") { color = "Blue"; }
             if (text == "+") { color = "Red"; }
-            if (text == "X") { color = "Blue"; }
+            if (text == "X") { color = "Red"; }
             if (text == "*") { color = "Red"; }
             if (text == "=") { color = "Red"; }
             if (text == "ME") { color = "Blue"; }
@@ -582,10 +582,10 @@ namespace ClinicaDental.Vista.Paciente
                         Msg("Error al eliminar, vuelve a intentarlo...", Alert.T.Error);
                     }
                 }
-                else
-                {
-                    Msg("Selecciona un elemento", Alert.T.Aviso);
-                }
+            }
+            else
+            {
+                Msg("Selecciona un elemento", Alert.T.Aviso);
             }
         }
         /// <summary>

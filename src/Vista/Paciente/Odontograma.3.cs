@@ -74,10 +74,10 @@ namespace ClinicaDental.Vista.Paciente
             if (text == "_") { color = "Black"; }//borrar
             if (text == "☺") { color = "Green"; }
 
-            if (text == "-") { color = "Red"; }       //EDÉNTULO TOTAL
+            if (text == "-") { color = "Blue"; }       //EDÉNTULO TOTAL
             if (text == "/") { color = "Blue"; }        // DIENTE AUSENTE
             if (text == "+") { color = "Red"; }       //DIENTE IMPACTADO
-            if (text == "X") { color = "Blue"; }        //EXTRACCION INDICADA
+            if (text == "X") { color = "Red"; }        //EXTRACCION INDICADA
             if (text == "*") { color = "Red"; }      //CARIES
             if (text == "=") { color = "Red"; }        //REMANENTE RADICULAR
             if (text == "ME") { color = "Blue"; }       //OBTURACION CON AMALGAMA/RESINO

@@ -71,6 +71,8 @@ namespace ClinicaDental.Vista.Paciente
             // Copies screen pixels into the bitmap starting at its top-left corner; the form
             // itself appears in the capture because it is still on screen.
             g.CopyFromScreen(bounds.X, bounds.Y, 0, 0, bounds.Size, CopyPixelOperation.SourceCopy);
+            g.Dispose();
+            pictureC.Image?.Dispose();
             pictureC.Image = img;
 
         }

@@ -501,7 +501,7 @@ namespace ClinicaDental.Vista.Paciente
             txtFecha.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             txtFecha.Font = new Font("Microsoft Sans Serif", 12.2F);
             txtFecha.Format = DateTimePickerFormat.Short;
-            txtFecha.Location = new Point(9, -117);
+            txtFecha.Location = new Point(641, 9);
             txtFecha.Name = "txtFecha";
             txtFecha.Size = new Size(198, 31);
             txtFecha.TabIndex = 2;

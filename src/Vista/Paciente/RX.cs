@@ -102,10 +102,17 @@ namespace ClinicaDental.Vista.Paciente
                     foreach (Placas item in PlacaControlador.Instancia.ListarPlacas(lb_id.Text))
                     {
                         // Image.FromFile keeps the file open while the image is held by the
-                        // PictureBox.
-                        foto.Image = Image.FromFile(Ruta(Constantes.rutaimg + item.nombre));
-                        Image buscar = foto.Image = Image.FromFile(Ruta(Constantes.rutaimg + item.nombre));
-                        btnEditarImagen.Enabled = true;
+                        // PictureBox. A missing or unreadable file is reported and still listed.
+                        try
+                        {
+                            foto.Image = Image.FromFile(Ruta(Constantes.rutaimg + item.nombre));
+                            Image buscar = foto.Image = Image.FromFile(Ruta(Constantes.rutaimg + item.nombre));
+                            btnEditarImagen.Enabled = true;
+                        }
+                        catch (Exception x)
+                        {
+                            Msg(x.Message, Alert.T.Error);
+                        }
 
                         dt.Rows.Add(item.nombre);
                         lbURLimg.Text = item.nombre;
@@ -179,8 +186,14 @@ namespace ClinicaDental.Vista.Paciente
 
                 }
             }
-            catch (Exception)
+            catch (Exception x)
             {
+                // Without the image file there is nothing to register.
+                if (!System.IO.File.Exists(Ruta(Constantes.rutaimg + "\\foto_" + formatoFecha.Trim() + "_" + lb_id.Text + ".png")))
+                {
+                    Msg(x.Message, Alert.T.Error);
+                    return;
+                }
                 Placas nuevo = new Placas
                 {
                     idPaciente = Convert.ToInt32(lb_id.Text),
@@ -292,7 +305,7 @@ namespace ClinicaDental.Vista.Paciente
         }
 
         /// <summary>
-        /// The record is matched by image name only. The file on disk is not touched here.
+        /// The record is matched by image name and patient. The file on disk is not touched here.
         /// </summary>
         private void Eliminar(object sender, EventArgs e)
         {
@@ -308,6 +321,7 @@ namespace ClinicaDental.Vista.Paciente
 
                     Placas nuevo = new Placas
                     {
+                        idPaciente = Convert.ToInt32(lb_id.Text),
                         nombre = fotoSeleccionado
                     };
 
@@ -325,10 +339,10 @@ namespace ClinicaDental.Vista.Paciente
                     }
 
                 }
-                else
-                {
-                    Msg("Selecciona un registro", Alert.T.Aviso);
-                }
+            }
+            else
+            {
+                Msg("Selecciona un registro", Alert.T.Aviso);
             }
 
         }
@@ -412,13 +426,20 @@ namespace ClinicaDental.Vista.Paciente
         }
 
         /// <summary>
-        /// Raised on AForge's capture thread, not the UI thread. The frame is cloned because the
-        /// library reuses it after this handler returns.
+        /// Raised on AForge's capture thread, not the UI thread, so the preview is changed on the UI
+        /// thread. The frame is cloned because the library reuses it after this handler returns;
+        /// the frame it replaces is disposed unless it was captured into foto.
         /// </summary>
         private void Capturando(object sender, NewFrameEventArgs eventArgs)
         {
+            if (IsDisposed) { return; }
             Bitmap image = (Bitmap)eventArgs.Frame.Clone();
-            pictureCapturando.Image = image;
+            pictureCapturando.BeginInvoke((Action)(() =>
+            {
+                Image anterior = pictureCapturando.Image;
+                pictureCapturando.Image = image;
+                if (anterior != null && anterior != foto.Image) { anterior.Dispose(); }
+            }));
         }
 
         /// <summary>

@@ -12,6 +12,8 @@ namespace ClinicaDental.Vista.Paciente
 {
     public partial class RecetaMedica : Form
     {
+        static int ultimoId;
+
         public RecetaMedica()
         {
             InitializeComponent();
@@ -32,11 +34,11 @@ namespace ClinicaDental.Vista.Paciente
         {
             if (lbIDPaciente.Text == "0")
             {
-                // The new ids come from "ddHHmmss", e.g. the 5th at 14:30:07 gives "05143007".
-                // That is at most eight digits, so Convert.ToInt32 in GuardarReceta can parse it,
-                // but two forms opened in the same second get the same id, and the same id comes
-                // back a month later.
-                String d = DateTime.Now.ToString("ddHHmmss");
+                // The new ids count the seconds since 2000, so an id never comes back later and
+                // Convert.ToInt32 in GuardarReceta can parse it until 2068; a second form opened
+                // in the same second takes the next id.
+                int d = Math.Max((int)(DateTime.Now - new DateTime(2000, 1, 1)).TotalSeconds, ultimoId + 1);
+                ultimoId = d;
                 String p = DateTime.Now.ToString("dd/MM/yyyy");
                 lbIDConsulta.Text = Convert.ToString(d);
                 lbIDPaciente.Text = Convert.ToString(d);
