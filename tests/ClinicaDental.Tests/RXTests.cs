@@ -64,7 +64,7 @@ namespace ClinicaDental.Tests
             Assert.DoesNotContain("Correcto", Pantallas.UltimaAlerta());
             PictureBox foto = f.Campo<PictureBox>("foto");
             foto.ImageLocation = elegida;
-            Pantallas.Esperar(() => foto.Image != null);
+            Pantallas.Esperar(() => foto.Image?.Width == 8); // the loaded file, not the loading picture
 
             f.Llamar("btnGuardar_Click");
             string nombre = PlacaControlador.Instancia.ListarPlacas("32").Single().nombre;

@@ -188,8 +188,15 @@ namespace ClinicaDental.Vista.Paciente
             {
                 PDF();
             }
-            catch (Exception)
+            catch (Exception x)
             {
+                // With the template in place the failure lies elsewhere, e.g. the output file is
+                // open in another program, and is shown as it is.
+                if (File.Exists(Modelo.Constantes.rutaPDF + "\\Recetas\\Plantilla\\RecetaEditable.pdf"))
+                {
+                    Msg(x.Message, Alert.T.Error);
+                    return;
+                }
                 // Alerts are created in this order; the last one shown is the main error.
                 Msg("Documents\\MyData_ClinicaDental\\PDF\\Recetas\\Plantilla\\RecetaEditable.pdf ", Alert.T.Info);
                 Msg("Revisa tu plantilla en la siguente direccion", Alert.T.Aviso);
