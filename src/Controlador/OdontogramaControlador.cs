@@ -76,7 +76,7 @@ namespace ClinicaDental.Controlador
         /// each table's AUTOINCREMENT counter right after its rows go. Returns false without
         /// touching the legend if clearing the charts reports failure.
         /// </summary>
-        public bool ElimiarInfo()
+        public bool EliminarInfo()
         {
             if (EliminarOdonto())
             {

@@ -141,7 +141,7 @@ namespace ClinicaDental.Controlador
             }
             return lista;
         }
-        public bool ElimiarUsuario(Usuario obj)
+        public bool EliminarUsuario(Usuario obj)
         {
             bool r = false;
             using (SQLiteConnection cnx = new SQLiteConnection(Cadena_BD))
@@ -160,7 +160,7 @@ namespace ClinicaDental.Controlador
             return r;
         }
 
-        public bool ElimiarInfo()
+        public bool EliminarInfo()
         {
             if (EliminarAgenda())
             {

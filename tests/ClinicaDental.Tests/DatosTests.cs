@@ -126,7 +126,7 @@ namespace ClinicaDental.Tests
             Assert.Equal(2, c.Listar().Count);
             Usuario mario = c.Listar("mario", "mario@clinica.mx").Single();
             Assert.Empty(c.Listar("mario", "laura@clinica.mx"));
-            Assert.True(c.ElimiarUsuario(mario));
+            Assert.True(c.EliminarUsuario(mario));
             Assert.Equal("laura", c.Listar().Single().user);
         }
 
@@ -174,8 +174,8 @@ namespace ClinicaDental.Tests
             Assert.True(OdontogramaControlador.Instancia.GuardarOdontograma(new Odontograma { idPaciente = 1 }));
             Assert.True(OdontogramaControlador.Instancia.GuardarTablaColores(new Odontograma { TablaColor = "Red" }));
 
-            Assert.True(UsuarioControlador.Instancia.ElimiarInfo());
-            Assert.True(OdontogramaControlador.Instancia.ElimiarInfo());
+            Assert.True(UsuarioControlador.Instancia.EliminarInfo());
+            Assert.True(OdontogramaControlador.Instancia.EliminarInfo());
 
             Assert.Empty(PacienteControlador.Instancia.Listar("-1"));
             Assert.True(PacienteControlador.Instancia.GuardarPaciente(NuevoPaciente(1, "Eva")));

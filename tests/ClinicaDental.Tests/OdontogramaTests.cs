@@ -26,7 +26,7 @@ namespace ClinicaDental.Tests
         static void Pintar(Form f, string cara, string color)
         {
             f.Poner("btnSeleccionado", f.Campo<Button>(cara));
-            f.Llamar("prueba", new MenuItem { Tag = color }, EventArgs.Empty);
+            f.Llamar("aplicarColor", new MenuItem { Tag = color }, EventArgs.Empty);
         }
 
         static void Guardar(PaletaColores paleta, string color, string descripcion)
@@ -55,13 +55,13 @@ namespace ClinicaDental.Tests
 
             f.Llamar("btnNuevo_Click");
             Assert.Single(OdontogramaControlador.Instancia.MostrarOdontograma(id));
-            Marcar(f, "lb_18", "op4");
+            Marcar(f, "lb_18", "opExtraccion");
             Assert.Equal("X", f.Texto("lb_18"));
             Assert.Contains("18. EXTRACCION INDICADA", f.Texto("txtEstado"));
             Pintar(f, "b18_1", "Red");
             Assert.Equal(Color.Red.ToArgb(), f.Campo<Button>("b18_1").BackColor.ToArgb());
-            Marcar(f, "lb_37", "op5");
-            Marcar(f, "lb_11", "op1");
+            Marcar(f, "lb_37", "opCaries");
+            Marcar(f, "lb_11", "opEdentuloTotal");
             Pintar(f, "b37_4", "Red");
             f.Campo<Control>("txtComentarios").Text = "Revisar en un mes";
             string fecha = f.Texto("txtFecha");
@@ -80,7 +80,7 @@ namespace ClinicaDental.Tests
         [Fact]
         public void Los_clics_de_la_cara_37_4_y_del_diente_37_van_a_su_control()
         {
-            OdontogramaControlador.Instancia.ElimiarInfo();
+            OdontogramaControlador.Instancia.EliminarInfo();
             Form odonto = Pantallas.Abrir("Odonto", (paciente++).ToString());
             Button cara = odonto.Campo<Button>("b37_4");
             typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cara, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
@@ -109,7 +109,7 @@ namespace ClinicaDental.Tests
             Control fecha = f.Campo<Control>("txtFecha");
             Assert.True(fecha.Parent.ClientRectangle.Contains(fecha.Bounds), "txtFecha queda fuera de " + fecha.Parent.Name);
             Assert.DoesNotContain(fecha.Parent.Controls.Cast<Control>().TakeWhile(c => c != fecha), c => c.Visible && c.Bounds.IntersectsWith(fecha.Bounds));
-            Marcar(f, "lb_37", "op5");
+            Marcar(f, "lb_37", "opCaries");
             Assert.Equal("*", f.Texto("lb_37"));
             Assert.Contains("37. CARIES", f.Texto("txtEstado"));
             f.Close();
@@ -119,9 +119,9 @@ namespace ClinicaDental.Tests
         public void Odonto_limpiar_borra_dientes_y_caras()
         {
             Form f = Pantallas.Abrir("Odonto", (paciente++).ToString());
-            Marcar(f, "lb_18", "op4");
+            Marcar(f, "lb_18", "opExtraccion");
             Pintar(f, "b18_1", "Red");
-            f.Llamar("guna2GradientButton1_Click");
+            f.Llamar("btnLimpiar_Click");
             Assert.Equal(new[] { "_", "White" }, new[] { f.Texto("lb_18"), f.Texto("b18_1") });
             Assert.Contains("18. _", f.Texto("txtEstado"));
             f.Close();
@@ -141,7 +141,7 @@ namespace ClinicaDental.Tests
         [InlineData("Odonto")]
         public void Leyenda_agregar_editar_eliminar_y_refrescar(string pantalla)
         {
-            OdontogramaControlador.Instancia.ElimiarInfo();
+            OdontogramaControlador.Instancia.EliminarInfo();
             OdontogramaControlador.Instancia.GuardarTablaColores(new Modelo.Odontograma { TablaColor = "Red", TablaDescripcion = "Caries" });
             Form f = Pantallas.Abrir(pantalla, (paciente++).ToString());
             f.Poner("idSeleccionado", "Red");

@@ -47,7 +47,7 @@ namespace ClinicaDental.Vista.Alerts
             }
             foreach (IForm pantalla in Application.OpenForms.OfType<IForm>().ToList())
             {
-                pantalla.MetodoTabla();
+                pantalla.RecargarTablaColores();
             }
             Close();
         }

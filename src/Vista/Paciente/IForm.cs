@@ -2,6 +2,6 @@ namespace ClinicaDental.Vista.Paciente
 {
     public interface IForm
     {
-        void MetodoTabla();
+        void RecargarTablaColores();
     }
 }

@@ -63,7 +63,7 @@ namespace ClinicaDental.Vista.Paciente
             this.MostrarTablaColores();
         }
 
-        private void guna2GradientButton1_Click(object sender, EventArgs e)
+        private void btnLimpiar_Click(object sender, EventArgs e)
         {
             Limpiar();
             // Control.Update forces any pending repaint to run now, so the cleared chart is drawn

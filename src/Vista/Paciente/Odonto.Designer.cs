@@ -254,7 +254,7 @@ namespace ClinicaDental.Vista.Paciente
 
             //ETIQUETAS DE CADA DIENTE
             configurarEtiqueta(lb_11, "lb_11", new Point(820, 41), 59, lb_11_MouseClick, false, false);
-            configurarEtiqueta(lb_18, "lb_18", new Point(226, 41), 58, label20_MouseClick, false, false);
+            configurarEtiqueta(lb_18, "lb_18", new Point(226, 41), 58, lb_18_MouseClick, false, false);
             configurarEtiqueta(lb_17, "lb_17", new Point(315, 41), 57, lb_17_MouseClick, false, false);
             configurarEtiqueta(lb_16, "lb_16", new Point(400, 41), 56, lb_16_MouseClick, false, false);
             configurarEtiqueta(lb_15, "lb_15", new Point(483, 41), 55, lb_15_MouseClick, false, false);
@@ -417,7 +417,7 @@ namespace ClinicaDental.Vista.Paciente
             btnLimpiar.Size = new Size(180, 45);
             btnLimpiar.TabIndex = 119;
             btnLimpiar.Text = "Limpiar";
-            btnLimpiar.Click += new System.EventHandler(guna2GradientButton1_Click);
+            btnLimpiar.Click += new System.EventHandler(btnLimpiar_Click);
 
             //VENTANA
             this.AutoScaleDimensions = new SizeF(8F, 16F);

@@ -97,7 +97,7 @@ namespace ClinicaDental.Vista.Paciente
             btn.ForeColor = Color.FromName(color);
         }
 
-        public void MetodoTabla()
+        public void RecargarTablaColores()
         {
             MostrarTablaColores();
         }
@@ -170,19 +170,19 @@ namespace ClinicaDental.Vista.Paciente
             {
                 if (e.Button == MouseButtons.Left)
                 {
-                    // The target button is stored before the menu opens because prueba gets only
-                    // the MenuItem as sender.
+                    // The target button is stored before the menu opens because aplicarColor gets
+                    // only the MenuItem as sender.
                     btnSeleccionado = btn;
                     int cont = 0;
                     foreach (var item in OdontogramaControlador.Instancia.MostrarTablaColores())
                     {
                         mis = new MenuItem();
                         mis.Text = item.TablaDescripcion;
-                        // Tag carries the colour name. Menu text shows the description, and prueba
-                        // applies the name.
+                        // Tag carries the colour name. Menu text shows the description, and
+                        // aplicarColor applies the name.
                         mis.Tag = item.TablaColor.ToString();
                         mis.Index = cont;
-                        mis.Click += prueba;
+                        mis.Click += aplicarColor;
                         cms.MenuItems.Add(mis);
                         cont++;
                     }
@@ -203,7 +203,7 @@ namespace ClinicaDental.Vista.Paciente
         /// Applies the chosen legend colour to the stored button. The colour name goes into Text,
         /// and ForeColor equals BackColor, so the name is kept but hidden.
         /// </summary>
-        public void prueba(Object sender, EventArgs e) {
+        public void aplicarColor(Object sender, EventArgs e) {
             MenuItem mi = (MenuItem)sender;
             string color = mi.Tag.ToString();
             btnSeleccionado.BackColor = Color.FromName(color);
@@ -220,7 +220,7 @@ namespace ClinicaDental.Vista.Paciente
                 {
                     ContextMenu mnu = new ContextMenu();
                     MenuItem mi = new MenuItem();
-                    // Set before the menu is shown because the opN handlers act on lbSeleccionado,
+                    // Set before the menu is shown because the op handlers act on lbSeleccionado,
                     // not on the sender.
                     this.lbSeleccionado = _lb;
                     mi = new MenuItem();
@@ -229,123 +229,123 @@ namespace ClinicaDental.Vista.Paciente
                     mnu.MenuItems.Add(mi);
                     mi = new MenuItem();
                     mi.Text = "-   EDÉNTULO TOTAL";
-                    mi.Click += op1;
+                    mi.Click += opEdentuloTotal;
                     mnu.MenuItems.Add(mi);
                     mi = new MenuItem();
                     mi.Text = "/   DIENTE AUSENTE";
-                    mi.Click += op2;
+                    mi.Click += opAusente;
                     mnu.MenuItems.Add(mi);
                     mi = new MenuItem();
                     mi.Text = "☺   DIENTE SANO";
-                    mi.Click += op0;
+                    mi.Click += opSano;
                     mnu.MenuItems.Add(mi);
                     mi = new MenuItem();
                     mi.Text = "+   DIENTE IMPACTADO ";
-                    mi.Click += op3;
+                    mi.Click += opImpactado;
                     mnu.MenuItems.Add(mi);
                     mi = new MenuItem();
                     mi.Text = "X   EXTRACCION INDICADA";
-                    mi.Click += op4;
+                    mi.Click += opExtraccion;
                     mnu.MenuItems.Add(mi);
                     mi = new MenuItem();
                     mi.Text = "*   CARIES";
-                    mi.Click += op5;
+                    mi.Click += opCaries;
                     mnu.MenuItems.Add(mi);
                     mi = new MenuItem();
                     mi.Text = "=   REMANENTE RADICULAR";
-                    mi.Click += op6;
+                    mi.Click += opRemanenteRadicular;
                     mnu.MenuItems.Add(mi);
                     mi = new MenuItem();
-                    // This entry and the next both write "ME". Only the ForeColor set in op7 or
-                    // op8 tells amalgam from resin.
+                    // This entry and the next both write "ME". Only the ForeColor set in opAmalgama or
+                    // opResina tells amalgam from resin.
                     mi.Text = "ME  OBTURACION CON AMALGAMA";
-                    mi.Click += op7;
+                    mi.Click += opAmalgama;
                     mnu.MenuItems.Add(mi);
                     mi = new MenuItem();
                     mi.Text = "ME  OBTURACION CON RESINA";
-                    mi.Click += op8;
+                    mi.Click += opResina;
                     mnu.MenuItems.Add(mi);
                     mi = new MenuItem();
                     mi.Text = "**   OBTURACIÓN TEMPORAL";
-                    mi.Click += op9;
+                    mi.Click += opObturacionTemporal;
                     mnu.MenuItems.Add(mi);
                     mi = new MenuItem();
                     mi.Text = "S   SELLANTE";
-                    mi.Click += op10;
+                    mi.Click += opSellante;
                     mnu.MenuItems.Add(mi);
                     mi = new MenuItem();
                     mi.Text = "RD  RESTAURACION DESBORDANTE";
-                    mi.Click += op11;
+                    mi.Click += opRestauracionDesbordante;
                     mnu.MenuItems.Add(mi);
                     mi = new MenuItem();
                     mi.Text = "~   FRACTURA";
-                    mi.Click += op12;
+                    mi.Click += opFractura;
                     mnu.MenuItems.Add(mi);
                     mi = new MenuItem();
                     mi.Text = "^   ALIMENTOS IMPACTADOS CONTACTO ABIERTO";
-                    mi.Click += op13;
+                    mi.Click += opAlimentosImpactados;
                     mnu.MenuItems.Add(mi);
                     mi = new MenuItem();
                     mi.Text = "][  DIASTEMA";
-                    mi.Click += op14;
+                    mi.Click += opDiastema;
                     mnu.MenuItems.Add(mi);
                     mi = new MenuItem();
                     mi.Text = "ABF SUPERFICIE DESGASTADA";
-                    mi.Click += op15;
+                    mi.Click += opSuperficieDesgastada;
                     mnu.MenuItems.Add(mi);
                     mi = new MenuItem();
                     mi.Text = "↑   INTRUSION";
-                    mi.Click += op16;
+                    mi.Click += opIntrusion;
                     mnu.MenuItems.Add(mi);
                     mi = new MenuItem();
                     mi.Text = "↓   EXTRUSIÓN";
-                    mi.Click += op17;
+                    mi.Click += opExtrusion;
                     mnu.MenuItems.Add(mi);
                     mi = new MenuItem();
                     mi.Text = ">   GIROVERSION";
-                    mi.Click += op18;
+                    mi.Click += opGiroversion;
                     mnu.MenuItems.Add(mi);
                     mi = new MenuItem();
                     mi.Text = "→   MIGRACION";
-                    mi.Click += op19;
+                    mi.Click += opMigracion;
                     mnu.MenuItems.Add(mi);
                     mi = new MenuItem();
                     mi.Text = "<>  TRANSPOSICIÓN DENTAL";
-                    mi.Click += op20;
+                    mi.Click += opTransposicion;
                     mnu.MenuItems.Add(mi);
                     mi = new MenuItem();
                     mi.Text = "#   SUPERNUMERARIO";
-                    mi.Click += op21;
+                    mi.Click += opSupernumerario;
                     mnu.MenuItems.Add(mi);
                     mi = new MenuItem();
                     mi.Text = "//  COMPROMISO DE FURCA";
-                    mi.Click += op22;
+                    mi.Click += opCompromisoFurca;
                     mnu.MenuItems.Add(mi);
                     mi = new MenuItem();
                     mi.Text = "MAC MACRODONCIA";
-                    mi.Click += op23;
+                    mi.Click += opMacrodoncia;
                     mnu.MenuItems.Add(mi);
                     mi = new MenuItem();
                     mi.Text = "MIC MICRODONCIA";
-                    mi.Click += op24;
+                    mi.Click += opMicrodoncia;
                     mnu.MenuItems.Add(mi);
                     mi = new MenuItem();
                     mi.Text = "M   MOVILIDAD";
-                    mi.Click += op25;
+                    mi.Click += opMovilidad;
                     mnu.MenuItems.Add(mi);
                     mi = new MenuItem();
                     mi.Text = "IMP IMPLANTE";
-                    mi.Click += op26;
+                    mi.Click += opImplante;
                     mnu.MenuItems.Add(mi);
                     mi = new MenuItem();
-                    // This entry and the next both write "TC". Only the ForeColor set in op27 or
-                    // op28 tells the two states apart.
+                    // This entry and the next both write "TC". Only the ForeColor set in opPulparMalEstado or
+                    // opPulparBuenEstado tells the two states apart.
                     mi.Text = "TC  TRATAMIENTO PULPAR MAL ESTADO";
-                    mi.Click += op27;
+                    mi.Click += opPulparMalEstado;
                     mnu.MenuItems.Add(mi);
                     mi = new MenuItem();
                     mi.Text = "TC  TRATAMIENTO PULPAR BUEN ESTADO";
-                    mi.Click += op28;
+                    mi.Click += opPulparBuenEstado;
                     mnu.MenuItems.Add(mi);
                     // The menu opens at the click point, relative to the clicked label.
                     mnu.Show(_lb, new Point(e.X, e.Y));
@@ -369,174 +369,174 @@ namespace ClinicaDental.Vista.Paciente
             lbSeleccionado.ForeColor = Color.Black;
             estado();
         }
-        private void op0(Object sender, EventArgs e) {
+        private void opSano(Object sender, EventArgs e) {
             lbSeleccionado.Text = "☺";
             lbSeleccionado.ForeColor = Color.Green;
             estado();
         }
-        private void op1(Object sender, EventArgs e)
+        private void opEdentuloTotal(Object sender, EventArgs e)
         {
             lbSeleccionado.Text = "-";
             lbSeleccionado.ForeColor = Color.Blue;
             estado();
         }
-        private void op2(Object sender, EventArgs e)
+        private void opAusente(Object sender, EventArgs e)
         {
             lbSeleccionado.Text = "/";
             lbSeleccionado.ForeColor = Color.Blue;
             estado();
         }
-        private void op3(Object sender, EventArgs e)
+        private void opImpactado(Object sender, EventArgs e)
         {
             lbSeleccionado.Text = "+";
             lbSeleccionado.ForeColor = Color.Red;
             estado();
         }
-        private void op4(Object sender, EventArgs e)
+        private void opExtraccion(Object sender, EventArgs e)
         {
             lbSeleccionado.Text = "X";
             lbSeleccionado.ForeColor = Color.Red;
             estado();
         }
-        private void op5(Object sender, EventArgs e)
+        private void opCaries(Object sender, EventArgs e)
         {
             lbSeleccionado.Text = "*";
             lbSeleccionado.ForeColor = Color.Red;
             estado();
         }
-        private void op6(Object sender, EventArgs e)
+        private void opRemanenteRadicular(Object sender, EventArgs e)
         {
             lbSeleccionado.Text = "=";
             lbSeleccionado.ForeColor = Color.Red;
             estado();
         }
-        private void op7(Object sender, EventArgs e)
+        private void opAmalgama(Object sender, EventArgs e)
         {
             lbSeleccionado.Text = "ME";
             lbSeleccionado.ForeColor = Color.Blue;
             estado();
         }
-        private void op8(Object sender, EventArgs e)
+        private void opResina(Object sender, EventArgs e)
         {
             lbSeleccionado.Text = "ME";
             lbSeleccionado.ForeColor = Color.Orange;
             estado();
         }
-        private void op9(Object sender, EventArgs e)
+        private void opObturacionTemporal(Object sender, EventArgs e)
         {
             lbSeleccionado.Text = "**";
             lbSeleccionado.ForeColor = Color.Green;
             estado();
         }
-        private void op10(Object sender, EventArgs e)
+        private void opSellante(Object sender, EventArgs e)
         {
             lbSeleccionado.Text = "S";
             lbSeleccionado.ForeColor = Color.Red;
             estado();
         }
-        private void op11(Object sender, EventArgs e)
+        private void opRestauracionDesbordante(Object sender, EventArgs e)
         {
             lbSeleccionado.Text = "RD";
             lbSeleccionado.ForeColor = Color.Red;
             estado();
         }
-        private void op12(Object sender, EventArgs e)
+        private void opFractura(Object sender, EventArgs e)
         {
             lbSeleccionado.Text = "~";
             lbSeleccionado.ForeColor = Color.Red;
             estado();
         }
-        private void op13(Object sender, EventArgs e)
+        private void opAlimentosImpactados(Object sender, EventArgs e)
         {
             lbSeleccionado.Text = "^";
             lbSeleccionado.ForeColor = Color.Red;
             estado();
         }
-        private void op14(Object sender, EventArgs e)
+        private void opDiastema(Object sender, EventArgs e)
         {
             lbSeleccionado.Text = "][";
             lbSeleccionado.ForeColor = Color.Blue;
             estado();
         }
-        private void op15(Object sender, EventArgs e)
+        private void opSuperficieDesgastada(Object sender, EventArgs e)
         {
             lbSeleccionado.Text = "ABF";
             lbSeleccionado.ForeColor = Color.Blue;
             estado();
         }
-        private void op16(Object sender, EventArgs e)
+        private void opIntrusion(Object sender, EventArgs e)
         {
             lbSeleccionado.Text = "↑";
             lbSeleccionado.ForeColor = Color.Blue;
             estado();
         }
-        private void op17(Object sender, EventArgs e)
+        private void opExtrusion(Object sender, EventArgs e)
         {
             lbSeleccionado.Text = "↓";
             lbSeleccionado.ForeColor = Color.Blue;
             estado();
         }
-        private void op18(Object sender, EventArgs e)
+        private void opGiroversion(Object sender, EventArgs e)
         {
             lbSeleccionado.Text = ">";
             lbSeleccionado.ForeColor = Color.Blue;
             estado();
         }
-        private void op19(Object sender, EventArgs e)
+        private void opMigracion(Object sender, EventArgs e)
         {
             lbSeleccionado.Text = "→";
             lbSeleccionado.ForeColor = Color.Blue;
             estado();
         }
-        private void op20(Object sender, EventArgs e)
+        private void opTransposicion(Object sender, EventArgs e)
         {
             lbSeleccionado.Text = "<>";
             lbSeleccionado.ForeColor = Color.Blue;
             estado();
         }
-        private void op21(Object sender, EventArgs e)
+        private void opSupernumerario(Object sender, EventArgs e)
         {
             lbSeleccionado.Text = "#";
             lbSeleccionado.ForeColor = Color.Red;
             estado();
         }
-        private void op22(Object sender, EventArgs e)
+        private void opCompromisoFurca(Object sender, EventArgs e)
         {
             lbSeleccionado.Text = "//";
             lbSeleccionado.ForeColor = Color.Red;
             estado();
         }
-        private void op23(Object sender, EventArgs e)
+        private void opMacrodoncia(Object sender, EventArgs e)
         {
             lbSeleccionado.Text = "MAC";
             lbSeleccionado.ForeColor = Color.Blue;
             estado();
         }
-        private void op24(Object sender, EventArgs e)
+        private void opMicrodoncia(Object sender, EventArgs e)
         {
             lbSeleccionado.Text = "MIC";
             lbSeleccionado.ForeColor = Color.Blue;
             estado();
         }
-        private void op25(Object sender, EventArgs e)
+        private void opMovilidad(Object sender, EventArgs e)
         {
             lbSeleccionado.Text = "M";
             lbSeleccionado.ForeColor = Color.Blue;
             estado();
         }
-        private void op26(Object sender, EventArgs e)
+        private void opImplante(Object sender, EventArgs e)
         {
             lbSeleccionado.Text = "IMP";
             lbSeleccionado.ForeColor = Color.Blue;
             estado();
         }
-        private void op27(Object sender, EventArgs e)
+        private void opPulparMalEstado(Object sender, EventArgs e)
         {
             lbSeleccionado.Text = "TC";
             lbSeleccionado.ForeColor = Color.Red;
             estado();
         }
-        private void op28(Object sender, EventArgs e)
+        private void opPulparBuenEstado(Object sender, EventArgs e)
         {
             lbSeleccionado.Text = "TC";
             lbSeleccionado.ForeColor = Color.Blue;
@@ -549,10 +549,7 @@ namespace ClinicaDental.Vista.Paciente
             alerta.Alerta(msg, type);
         }
 
-        /// <summary>
-        /// This label's click is routed to tooth lb_18's menu.
-        /// </summary>
-        private void label20_MouseClick(object sender, MouseEventArgs e)
+        private void lb_18_MouseClick(object sender, MouseEventArgs e)
         {
             menu(e, lb_18);
         }

@@ -1109,7 +1109,7 @@ namespace ClinicaDental.Vista.Paciente
             lb_18.Size = new Size(42, 46);
             lb_18.TabIndex = 49;
             lb_18.Text = "_";
-            lb_18.MouseClick += label20_MouseClick;
+            lb_18.MouseClick += lb_18_MouseClick;
             // 
             // lb_11
             // 

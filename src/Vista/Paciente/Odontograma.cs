@@ -118,7 +118,7 @@ namespace ClinicaDental.Vista.Paciente
         //INTERFAZ IFORM
         //INTERFAZ IFORM
         //INTERFAZ IFORM
-        public void MetodoTabla() { MostrarTablaColores(); }
+        public void RecargarTablaColores() { MostrarTablaColores(); }
 
         //TABLA DE COLORES
         //TABLA DE COLORES
@@ -188,8 +188,8 @@ namespace ClinicaDental.Vista.Paciente
             {
                 if (e.Button == MouseButtons.Left)
                 {
-                    // prueba reads the target button from this field, so it must be set before the
-                    // menu can be clicked.
+                    // aplicarColor reads the target button from this field, so it must be set before
+                    // the menu can be clicked.
                     btnSeleccionado = btn;
                     var cant = 0;
                     // The menu is rebuilt from the stored palette on every click, so palette edits
@@ -198,11 +198,11 @@ namespace ClinicaDental.Vista.Paciente
                     {
                         mis = new MenuItem();
                         mis.Text = item.TablaDescripcion; ;
-                        // The colour name travels in Tag because prueba takes it from there, not
-                        // from the visible description.
+                        // The colour name travels in Tag because aplicarColor takes it from there,
+                        // not from the visible description.
                         mis.Tag = item.TablaColor.ToString();
                         mis.Index = cant;
-                        mis.Click += new EventHandler(prueba);
+                        mis.Click += new EventHandler(aplicarColor);
                         cms.MenuItems.Add(mis);
                         cant++;
                     }
@@ -222,7 +222,7 @@ namespace ClinicaDental.Vista.Paciente
         /// Applies the palette colour chosen in menuB to the selected button. Text keeps the colour
         /// name and ForeColor hides it, as in btn.
         /// </summary>
-        public void prueba(object sender, EventArgs e)
+        public void aplicarColor(object sender, EventArgs e)
         {
             MenuItem mc = (MenuItem)sender;
             string text = mc.Tag.ToString();
@@ -255,151 +255,151 @@ namespace ClinicaDental.Vista.Paciente
 
                     menu = new MenuItem();
                     menu.Text = "-   EDÉNTULO TOTAL";
-                    menu.Click += new EventHandler(op1);
+                    menu.Click += new EventHandler(opEdentuloTotal);
                     cm.MenuItems.Add(menu);
 
                     menu = new MenuItem();
                     menu.Text = "/   DIENTE AUSENTE";
-                    menu.Click += new EventHandler(op2);
+                    menu.Click += new EventHandler(opAusente);
                     cm.MenuItems.Add(menu);
 
                     menu = new MenuItem();
                     menu.Text = "☺   DIENTE SANO";
-                    menu.Click += new EventHandler(op0);
+                    menu.Click += new EventHandler(opSano);
                     cm.MenuItems.Add(menu);
 
                     menu = new MenuItem();
                     menu.Text = "+   DIENTE IMPACTADO ";
-                    menu.Click += new EventHandler(op3);
+                    menu.Click += new EventHandler(opImpactado);
                     cm.MenuItems.Add(menu);
 
                     menu = new MenuItem();
                     menu.Text = "X   EXTRACCION INDICADA";
-                    menu.Click += new EventHandler(op4);
+                    menu.Click += new EventHandler(opExtraccion);
                     cm.MenuItems.Add(menu);
 
                     menu = new MenuItem();
                     menu.Text = "*   CARIES";
-                    menu.Click += new EventHandler(op5);
+                    menu.Click += new EventHandler(opCaries);
                     cm.MenuItems.Add(menu);
 
                     menu = new MenuItem();
                     menu.Text = "=   REMANENTE RADICULAR";
-                    menu.Click += new EventHandler(op6);
+                    menu.Click += new EventHandler(opRemanenteRadicular);
                     cm.MenuItems.Add(menu);
 
                     // The amalgam and resin entries both write "ME" and differ only in colour:
-                    // Blue for op7 and Orange for op8.
+                    // Blue for opAmalgama and Orange for opResina.
                     menu = new MenuItem();
                     menu.Text = "ME  OBTURACION CON AMALGAMA";
-                    menu.Click += new EventHandler(op7);
+                    menu.Click += new EventHandler(opAmalgama);
                     cm.MenuItems.Add(menu);
 
                     menu = new MenuItem();
                     menu.Text = "ME  OBTURACION CON RESINA";
-                    menu.Click += new EventHandler(op8);
+                    menu.Click += new EventHandler(opResina);
                     cm.MenuItems.Add(menu);
 
                     menu = new MenuItem();
                     menu.Text = "**   OBTURACIÓN TEMPORAL";
-                    menu.Click += new EventHandler(op9);
+                    menu.Click += new EventHandler(opObturacionTemporal);
                     cm.MenuItems.Add(menu);
 
                     menu = new MenuItem();
                     menu.Text = "S   SELLANTE";
-                    menu.Click += new EventHandler(op10);
+                    menu.Click += new EventHandler(opSellante);
                     cm.MenuItems.Add(menu);
 
                     menu = new MenuItem();
                     menu.Text = "RD  RESTAURACION DESBORDANTE";
-                    menu.Click += new EventHandler(op11);
+                    menu.Click += new EventHandler(opRestauracionDesbordante);
                     cm.MenuItems.Add(menu);
 
                     menu = new MenuItem();
                     menu.Text = "~   FRACTURA";
-                    menu.Click += new EventHandler(op12);
+                    menu.Click += new EventHandler(opFractura);
                     cm.MenuItems.Add(menu);
 
                     menu = new MenuItem();
                     menu.Text = "^   ALIMENTOS IMPACTADOS CONTACTO ABIERTO";
-                    menu.Click += new EventHandler(op13);
+                    menu.Click += new EventHandler(opAlimentosImpactados);
                     cm.MenuItems.Add(menu);
 
                     menu = new MenuItem();
                     menu.Text = "][  DIASTEMA";
-                    menu.Click += new EventHandler(op14);
+                    menu.Click += new EventHandler(opDiastema);
                     cm.MenuItems.Add(menu);
 
                     menu = new MenuItem();
                     menu.Text = "ABF SUPERFICIE DESGASTADA";
-                    menu.Click += new EventHandler(op15);
+                    menu.Click += new EventHandler(opSuperficieDesgastada);
                     cm.MenuItems.Add(menu);
 
                     menu = new MenuItem();
                     menu.Text = "↑   INTRUSION";
-                    menu.Click += new EventHandler(op16);
+                    menu.Click += new EventHandler(opIntrusion);
                     cm.MenuItems.Add(menu);
 
                     menu = new MenuItem();
                     menu.Text = "↓   EXTRUSIÓN";
-                    menu.Click += new EventHandler(op17);
+                    menu.Click += new EventHandler(opExtrusion);
                     cm.MenuItems.Add(menu);
 
                     menu = new MenuItem();
                     menu.Text = ">   GIROVERSION";
-                    menu.Click += new EventHandler(op18);
+                    menu.Click += new EventHandler(opGiroversion);
                     cm.MenuItems.Add(menu);
 
                     menu = new MenuItem();
                     menu.Text = "→   MIGRACION";
-                    menu.Click += new EventHandler(op19);
+                    menu.Click += new EventHandler(opMigracion);
                     cm.MenuItems.Add(menu);
 
                     menu = new MenuItem();
                     menu.Text = "<>  TRANSPOSICIÓN DENTAL";
-                    menu.Click += new EventHandler(op20);
+                    menu.Click += new EventHandler(opTransposicion);
                     cm.MenuItems.Add(menu);
 
                     menu = new MenuItem();
                     menu.Text = "#   SUPERNUMERARIO";
-                    menu.Click += new EventHandler(op21);
+                    menu.Click += new EventHandler(opSupernumerario);
                     cm.MenuItems.Add(menu);
 
                     menu = new MenuItem();
                     menu.Text = "//  COMPROMISO DE FURCA";
-                    menu.Click += new EventHandler(op22);
+                    menu.Click += new EventHandler(opCompromisoFurca);
                     cm.MenuItems.Add(menu);
 
                     menu = new MenuItem();
                     menu.Text = "MAC MACRODONCIA";
-                    menu.Click += new EventHandler(op23);
+                    menu.Click += new EventHandler(opMacrodoncia);
                     cm.MenuItems.Add(menu);
 
                     menu = new MenuItem();
                     menu.Text = "MIC MICRODONCIA";
-                    menu.Click += new EventHandler(op24);
+                    menu.Click += new EventHandler(opMicrodoncia);
                     cm.MenuItems.Add(menu);
 
                     menu = new MenuItem();
                     menu.Text = "M   MOVILIDAD";
-                    menu.Click += new EventHandler(op25);
+                    menu.Click += new EventHandler(opMovilidad);
                     cm.MenuItems.Add(menu);
 
                     menu = new MenuItem();
                     menu.Text = "IMP IMPLANTE";
-                    menu.Click += new EventHandler(op26);
+                    menu.Click += new EventHandler(opImplante);
                     cm.MenuItems.Add(menu);
 
                     // The two pulp-treatment entries both write "TC" and differ only in colour:
-                    // Red for op27 (bad state) and Blue for op28 (good state).
+                    // Red for opPulparMalEstado and Blue for opPulparBuenEstado.
                     menu = new MenuItem();
                     menu.Text = "TC  TRATAMIENTO PULPAR MAL ESTADO";
-                    menu.Click += new EventHandler(op27);
+                    menu.Click += new EventHandler(opPulparMalEstado);
                     cm.MenuItems.Add(menu);
 
                     menu = new MenuItem();
                     menu.Text = "TC  TRATAMIENTO PULPAR BUEN ESTADO";
-                    menu.Click += new EventHandler(op28);
+                    menu.Click += new EventHandler(opPulparBuenEstado);
                     cm.MenuItems.Add(menu);
 
                     cm.Show(_lb, new Point(e.X, e.Y));
@@ -422,183 +422,183 @@ namespace ClinicaDental.Vista.Paciente
             // made to a tooth.
             estado();
         }
-        void op0(object sender, EventArgs e)
+        void opSano(object sender, EventArgs e)
         {
             lbSeleccionado.Text = "☺";
             lbSeleccionado.ForeColor = Color.Green;
             estado();
         }
-        void op1(object sender, EventArgs e)
+        void opEdentuloTotal(object sender, EventArgs e)
         {
             lbSeleccionado.Text = "-";
             lbSeleccionado.ForeColor = Color.Blue;
             estado();
         }
-        void op2(object sender, EventArgs e)
+        void opAusente(object sender, EventArgs e)
         {
             lbSeleccionado.Text = "/";
             lbSeleccionado.ForeColor = Color.Blue;
             estado();
         }
-        void op3(object sender, EventArgs e)
+        void opImpactado(object sender, EventArgs e)
         {
             lbSeleccionado.Text = "+";
             lbSeleccionado.ForeColor = Color.Red;
             estado();
         }
-        void op4(object sender, EventArgs e)
+        void opExtraccion(object sender, EventArgs e)
         {
             lbSeleccionado.Text = "X";
             lbSeleccionado.ForeColor = Color.Red;
             estado();
         }
-        void op5(object sender, EventArgs e)
+        void opCaries(object sender, EventArgs e)
         {
             lbSeleccionado.Text = "*";
             lbSeleccionado.ForeColor = Color.Red;
             estado();
         }
-        void op6(object sender, EventArgs e)
+        void opRemanenteRadicular(object sender, EventArgs e)
         {
             lbSeleccionado.Text = "=";
             lbSeleccionado.ForeColor = Color.Red;
             estado();
         }
-        void op7(object sender, EventArgs e)
+        void opAmalgama(object sender, EventArgs e)
         {
             lbSeleccionado.Text = "ME";
             lbSeleccionado.ForeColor = Color.Blue;
             estado();
         }
         /// <summary>
-        /// Same symbol as op7. Orange is the only thing that marks a resin filling.
+        /// Same symbol as opAmalgama. Orange is the only thing that marks a resin filling.
         /// </summary>
-        void op8(object sender, EventArgs e)
+        void opResina(object sender, EventArgs e)
         {
             lbSeleccionado.Text = "ME";
             lbSeleccionado.ForeColor = Color.Orange;
             estado();
         }
 
-        void op9(object sender, EventArgs e)
+        void opObturacionTemporal(object sender, EventArgs e)
         {
             lbSeleccionado.Text = "**";
             lbSeleccionado.ForeColor = Color.Green;
             estado();
 
         }
-        void op10(object sender, EventArgs e)
+        void opSellante(object sender, EventArgs e)
         {
             lbSeleccionado.Text = "S";
             lbSeleccionado.ForeColor = Color.Red;
             estado();
         }
-        void op11(object sender, EventArgs e)
+        void opRestauracionDesbordante(object sender, EventArgs e)
         {
             lbSeleccionado.Text = "RD";
             lbSeleccionado.ForeColor = Color.Red;
             estado();
         }
-        void op12(object sender, EventArgs e)
+        void opFractura(object sender, EventArgs e)
         {
             lbSeleccionado.Text = "~";
             lbSeleccionado.ForeColor = Color.Red;
             estado();
         }
-        void op13(object sender, EventArgs e)
+        void opAlimentosImpactados(object sender, EventArgs e)
         {
             lbSeleccionado.Text = "^";
             lbSeleccionado.ForeColor = Color.Red;
             estado();
         }
-        void op14(object sender, EventArgs e)
+        void opDiastema(object sender, EventArgs e)
         {
             lbSeleccionado.Text = "][";
             lbSeleccionado.ForeColor = Color.Blue;
             estado();
         }
-        void op15(object sender, EventArgs e)
+        void opSuperficieDesgastada(object sender, EventArgs e)
         {
             lbSeleccionado.Text = "ABF";
             lbSeleccionado.ForeColor = Color.Blue;
             estado();
         }
-        void op16(object sender, EventArgs e)
+        void opIntrusion(object sender, EventArgs e)
         {
             lbSeleccionado.Text = "↑";
             lbSeleccionado.ForeColor = Color.Blue;
             estado();
         }
-        void op17(object sender, EventArgs e)
+        void opExtrusion(object sender, EventArgs e)
         {
             lbSeleccionado.Text = "↓";
             lbSeleccionado.ForeColor = Color.Blue;
             estado();
         }
-        void op18(object sender, EventArgs e)
+        void opGiroversion(object sender, EventArgs e)
         {
             lbSeleccionado.Text = ">";
             lbSeleccionado.ForeColor = Color.Blue;
             estado();
         }
-        void op19(object sender, EventArgs e)
+        void opMigracion(object sender, EventArgs e)
         {
             lbSeleccionado.Text = "→";
             lbSeleccionado.ForeColor = Color.Blue;
             estado();
         }
-        void op20(object sender, EventArgs e)
+        void opTransposicion(object sender, EventArgs e)
         {
             lbSeleccionado.Text = "<>";
             lbSeleccionado.ForeColor = Color.Blue;
             estado();
         }
-        void op21(object sender, EventArgs e)
+        void opSupernumerario(object sender, EventArgs e)
         {
             lbSeleccionado.Text = "#";
             lbSeleccionado.ForeColor = Color.Red;
             estado();
         }
-        void op22(object sender, EventArgs e)
+        void opCompromisoFurca(object sender, EventArgs e)
         {
             lbSeleccionado.Text = "//";
             lbSeleccionado.ForeColor = Color.Red;
             estado();
         }
-        void op23(object sender, EventArgs e)
+        void opMacrodoncia(object sender, EventArgs e)
         {
             lbSeleccionado.Text = "MAC";
             lbSeleccionado.ForeColor = Color.Blue;
             estado();
         }
-        void op24(object sender, EventArgs e)
+        void opMicrodoncia(object sender, EventArgs e)
         {
             lbSeleccionado.Text = "MIC";
             lbSeleccionado.ForeColor = Color.Blue;
             estado();
         }
-        void op25(object sender, EventArgs e)
+        void opMovilidad(object sender, EventArgs e)
         {
             lbSeleccionado.Text = "M";
             lbSeleccionado.ForeColor = Color.Blue;
             estado();
         }
-        void op26(object sender, EventArgs e)
+        void opImplante(object sender, EventArgs e)
         {
             lbSeleccionado.Text = "IMP";
             lbSeleccionado.ForeColor = Color.Blue;
             estado();
         }
         /// <summary>
-        /// Same symbol as op28. Red marks the bad-state pulp treatment.
+        /// Same symbol as opPulparBuenEstado. Red marks the bad-state pulp treatment.
         /// </summary>
-        void op27(object sender, EventArgs e)
+        void opPulparMalEstado(object sender, EventArgs e)
         {
             lbSeleccionado.Text = "TC";
             lbSeleccionado.ForeColor = Color.Red;
             estado();
         }
-        void op28(object sender, EventArgs e)
+        void opPulparBuenEstado(object sender, EventArgs e)
         {
             lbSeleccionado.Text = "TC";
             lbSeleccionado.ForeColor = Color.Blue;
@@ -614,7 +614,7 @@ namespace ClinicaDental.Vista.Paciente
         //ODONTOGRAMA
         //ODONTOGRAMA
         //ODONTOGRAMA
-        private void label20_MouseClick(object sender, MouseEventArgs e) { menu(e, lb_18); }
+        private void lb_18_MouseClick(object sender, MouseEventArgs e) { menu(e, lb_18); }
         /// <summary>
         /// Deletes the palette entry whose colour name is in idSeleccionado. That name, taken from
         /// hidden column 0, is the key sent to the controller.

@@ -22,7 +22,7 @@ namespace ClinicaDental.Vista.Paciente
         private void RecetaMedica_Load(object sender, EventArgs e)
         {
             cargarDatos();
-            habiliatrcontroles(true);
+            habilitarControles(true);
         }
 
         /// <summary>
@@ -71,7 +71,7 @@ namespace ClinicaDental.Vista.Paciente
         }
 
 
-        private void habiliatrcontroles(bool bandera)
+        private void habilitarControles(bool bandera)
         {
             txtNombre.Enabled = bandera;
             txtEdad.Enabled = bandera;
