@@ -345,8 +345,7 @@ namespace ClinicaDental.Controlador
             using (SQLiteConnection cn = new SQLiteConnection(Cadena_Odontograma))
             {
                 cn.Open();
-                string sql = "";
-                sql = "SELECT * FROM TablaColores where TablaColor = @texto";
+                string sql = "SELECT * FROM TablaColores where TablaColor = @texto";
 
                 SQLiteCommand cmd = new SQLiteCommand(sql, cn);
                 cmd.Parameters.Add(new SQLiteParameter("@texto", texto));

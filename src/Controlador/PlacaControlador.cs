@@ -144,9 +144,7 @@ namespace ClinicaDental.Controlador
             using (var conexion = new SQLiteConnection(CadenaBD))
             {
                 conexion.Open();
-                string consulta = "";
-
-                consulta = "SELECT * FROM Placas where idPaciente like @texto" +
+                string consulta = "SELECT * FROM Placas where idPaciente like @texto" +
  "  Order by nombre ASC";
                 SQLiteCommand cmd = new SQLiteCommand(consulta, conexion);
                 cmd.Parameters.Add(new SQLiteParameter("@texto", "%" + texto + "%"));

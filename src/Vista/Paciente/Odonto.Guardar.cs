@@ -22,8 +22,8 @@ namespace ClinicaDental.Vista.Paciente
                 izquierdaAbajo = IzquierdaAbajo(),
                 izquierdaArriba = IzquierdaArriba()
             };
-            bool rep = Controlador.OdontogramaControlador.Instancia.UpdateOdontograma(o);
-            if (rep)
+            bool result = Controlador.OdontogramaControlador.Instancia.UpdateOdontograma(o);
+            if (result)
             {
                 Msg("Editado correcto", Alerts.Alert.T.OK);
             }
@@ -301,8 +301,8 @@ namespace ClinicaDental.Vista.Paciente
                 izquierdaAbajo = IzquierdaAbajo(),
                 izquierdaArriba = IzquierdaArriba()
             };
-            bool rep = Controlador.OdontogramaControlador.Instancia.GuardarOdontograma(o);
-            if (rep)
+            bool result = Controlador.OdontogramaControlador.Instancia.GuardarOdontograma(o);
+            if (result)
             {
                 Msg("Correcto", Alerts.Alert.T.OK);
                 btnGuardar.Enabled = true;

@@ -285,13 +285,11 @@ namespace ClinicaDental.Vista.Paciente
         /// </summary>
         private void MostrarOdonto()
         {
-            OdontogramaControlador C = OdontogramaControlador.Instancia;
-
             // lb_id.Text is passed as-is as the lookup key, so it must already hold the patient id
             // before this runs.
-            foreach (Modelo.Odontograma f in C.MostrarOdontograma(lb_id.Text))
+            foreach (Modelo.Odontograma f in OdontogramaControlador.Instancia.MostrarOdontograma(lb_id.Text))
             {
-                ((Guna.UI2.WinForms.Suite.TextBox)(txtComentarios)).Text = f.comentarios;
+                txtComentarios.Text = f.comentarios;
                 // The date goes in through the picker's Text property, so the stored string has to
                 // be one the picker can parse in the current culture.
                 txtFecha.Text = f.fecha;
@@ -324,9 +322,9 @@ namespace ClinicaDental.Vista.Paciente
                 // The fallback list splits into forty-one entries, and only the first forty are
                 // read.
                 cadena = "White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White";
-                ((Control)(this.btnGuardar)).Enabled = false;
-                ((Control)(this.btnNuevo)).Enabled = true;
-                ((Control)(this.btnLimpiar)).Enabled = false;
+                btnGuardar.Enabled = false;
+                btnNuevo.Enabled = true;
+                btnLimpiar.Enabled = false;
             }
 
             // Split keeps empty entries, so a blank colour between two commas still takes up its
@@ -377,9 +375,9 @@ namespace ClinicaDental.Vista.Paciente
             // Entry 39 is surface 5 of tooth 11, the last surface read. Anything after it in the
             // list is ignored.
             btn(this.b11_5, col[39].ToString());
-            ((Control)(this.btnGuardar)).Enabled = true;
-            ((Control)(this.btnNuevo)).Enabled = false;
-            ((Control)(this.btnLimpiar)).Enabled = true;
+            btnGuardar.Enabled = true;
+            btnNuevo.Enabled = false;
+            btnLimpiar.Enabled = true;
             // Rebuilds the summary text after painting. Loading one chart runs it five times, once
             // per loader, and only the final pass reads every tooth in its loaded state.
             estado();
@@ -396,9 +394,9 @@ namespace ClinicaDental.Vista.Paciente
             if (cadena == ",,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,," || cadena == "" || cadena == null)
             {
                 cadena = "White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White";
-                ((Control)(this.btnGuardar)).Enabled = false;
-                ((Control)(this.btnNuevo)).Enabled = true;
-                ((Control)(this.btnLimpiar)).Enabled = false;
+                btnGuardar.Enabled = false;
+                btnNuevo.Enabled = true;
+                btnLimpiar.Enabled = false;
             }
 
             string[] col = cadena.Split(',');
@@ -445,9 +443,9 @@ namespace ClinicaDental.Vista.Paciente
             btn(this.b41_3, col[37].ToString());
             btn(this.b41_4, col[38].ToString());
             btn(this.b41_5, col[39].ToString());
-            ((Control)(this.btnGuardar)).Enabled = true;
-            ((Control)(this.btnNuevo)).Enabled = false;
-            ((Control)(this.btnLimpiar)).Enabled = true;
+            btnGuardar.Enabled = true;
+            btnNuevo.Enabled = false;
+            btnLimpiar.Enabled = true;
             estado();
         }
 
@@ -460,9 +458,9 @@ namespace ClinicaDental.Vista.Paciente
             if (cadena == ",,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,," || cadena == "" || cadena == null)
             {
                 cadena = "White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White";
-                ((Control)(this.btnGuardar)).Enabled = false;
-                ((Control)(this.btnNuevo)).Enabled = true;
-                ((Control)(this.btnLimpiar)).Enabled = false;
+                btnGuardar.Enabled = false;
+                btnNuevo.Enabled = true;
+                btnLimpiar.Enabled = false;
             }
 
             string[] col = cadena.Split(',');
@@ -508,9 +506,9 @@ namespace ClinicaDental.Vista.Paciente
             btn(this.b21_3, col[37].ToString());
             btn(this.b21_4, col[38].ToString());
             btn(this.b21_5, col[39].ToString());
-            ((Control)(this.btnGuardar)).Enabled = true;
-            ((Control)(this.btnNuevo)).Enabled = false;
-            ((Control)(this.btnLimpiar)).Enabled = true;
+            btnGuardar.Enabled = true;
+            btnNuevo.Enabled = false;
+            btnLimpiar.Enabled = true;
             estado();
         }
 
@@ -523,9 +521,9 @@ namespace ClinicaDental.Vista.Paciente
             if (cadena == ",,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,,," || cadena == "" || cadena == null)
             {
                 cadena = "White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White,White";
-                ((Control)(this.btnGuardar)).Enabled = false;
-                ((Control)(this.btnNuevo)).Enabled = true;
-                ((Control)(this.btnLimpiar)).Enabled = false;
+                btnGuardar.Enabled = false;
+                btnNuevo.Enabled = true;
+                btnLimpiar.Enabled = false;
             }
 
             string[] col = cadena.Split(',');
@@ -571,9 +569,9 @@ namespace ClinicaDental.Vista.Paciente
             btn(this.b31_3, col[37].ToString());
             btn(this.b31_4, col[38].ToString());
             btn(this.b31_5, col[39].ToString());
-            ((Control)(this.btnGuardar)).Enabled = true;
-            ((Control)(this.btnNuevo)).Enabled = false;
-            ((Control)(this.btnLimpiar)).Enabled = true;
+            btnGuardar.Enabled = true;
+            btnNuevo.Enabled = false;
+            btnLimpiar.Enabled = true;
             estado();
         }
 
@@ -591,9 +589,9 @@ namespace ClinicaDental.Vista.Paciente
             if (cadenaDientes == "" || cadenaDientes == null)
             {
                 cadenaDientes = "_,_,_,_,_,_,_,_,_,_,_,_,_,_,_,_,_,_,_,_,_,_,_,_,_,_,_,_,_,_,_,_";
-                ((Control)(this.btnGuardar)).Enabled = false;
-                ((Control)(this.btnNuevo)).Enabled = true;
-                ((Control)(this.btnLimpiar)).Enabled = false;
+                btnGuardar.Enabled = false;
+                btnNuevo.Enabled = true;
+                btnLimpiar.Enabled = false;
             }
 
             // Any non-empty value must split into at least thirty-two entries, or the indexing
@@ -637,9 +635,9 @@ namespace ClinicaDental.Vista.Paciente
             dientes(lb_32, cadena[30].ToString());
             // Entry 31 is tooth 31, the last one read. Extra entries are ignored.
             dientes(lb_31, cadena[31].ToString());
-            ((Control)(this.btnGuardar)).Enabled = true;
-            ((Control)(this.btnNuevo)).Enabled = false;
-            ((Control)(this.btnLimpiar)).Enabled = true;
+            btnGuardar.Enabled = true;
+            btnNuevo.Enabled = false;
+            btnLimpiar.Enabled = true;
             estado();
         }
 
@@ -653,8 +651,7 @@ namespace ClinicaDental.Vista.Paciente
         {
             // The summary is built again from nothing on each call, so earlier text never
             // accumulates.
-            string impresion = "";
-            impresion = "Izquierda Arriba \n";
+            string impresion = "Izquierda Arriba \n";
             // Each line starts with Environment.NewLine and ends with "\n", so on Windows lines
             // are separated by "\n\r\n". The header is followed by one extra blank line.
             impresion = impresion +
@@ -705,7 +702,7 @@ namespace ClinicaDental.Vista.Paciente
             impresion = impresion + string.Format(System.Environment.NewLine) + "37. " + comprobar(lb_37.Text) + "\n";
             impresion = impresion + string.Format(System.Environment.NewLine) + "38. " + comprobar(lb_38.Text) + "\n";
 
-            ((Guna.UI2.WinForms.Suite.TextBox)(this.txtEstado)).Text = impresion;
+            txtEstado.Text = impresion;
         }
     }
 }

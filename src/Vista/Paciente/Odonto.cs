@@ -17,36 +17,36 @@ namespace ClinicaDental.Vista.Paciente
         {
             // Unknown symbols return an empty string. "_" returns itself rather than a
             // description.
-            string err = "";
-            if (text == "_") { err = "_"; }
-            if (text == "-") { err = "EDÉNTULO TOTAL"; }
-            if (text == "/") { err = "DIENTE AUSENTE"; }
-            if (text == "+") { err = "DIENTE IMPACTADO"; }
-            if (text == "☺") { err = "DIENTE SANO"; }
-            if (text == "X") { err = "EXTRACCION INDICADA"; }
-            if (text == "*") { err = "CARIES"; }
-            if (text == "=") { err = "REMANENTE RADICULAR"; }
-            if (text == "ME") { err = "OBTURACION CON AMALGAMA/RESINA"; }
-            if (text == "**") { err = "OBTURACIÓN TEMPORAL"; }
-            if (text == "S") { err = "SELLANTE"; }
-            if (text == "RD") { err = "RESTAURACION DESBORDANTE"; }
-            if (text == "~") { err = "FRACTURA"; }
-            if (text == "^") { err = "ALIMENTOS IMPACTADOS CONTACTO ABIERTO"; }
-            if (text == "][") { err = "DIASTEMA"; }
-            if (text == "ABF") { err = "SUPERFICIE DESGASTADA"; }
-            if (text == "↑") { err = "INTRUSION"; }
-            if (text == "↓") { err = "EXTRUSIÓN"; }
-            if (text == ">") { err = "GIROVERSION"; }
-            if (text == "→") { err = "MIGRACION"; }
-            if (text == "<>") { err = "TRANSPOSICIÓN DENTAL"; }
-            if (text == "#") { err = "SUPERNUMERARIO"; }
-            if (text == "//") { err = "COMPROMISO DE FURCA"; }
-            if (text == "MAC") { err = "MACRODONCIA"; }
-            if (text == "MIC") { err = "MICRODONCIA"; }
-            if (text == "M") { err = "MOVILIDAD"; }
-            if (text == "IMP") { err = "IMPLANTE"; }
-            if (text == "TC") { err = "TRATAMIENTO PULPAR"; }
-            return err;
+            string descripcion = "";
+            if (text == "_") { descripcion = "_"; }
+            if (text == "-") { descripcion = "EDÉNTULO TOTAL"; }
+            if (text == "/") { descripcion = "DIENTE AUSENTE"; }
+            if (text == "+") { descripcion = "DIENTE IMPACTADO"; }
+            if (text == "☺") { descripcion = "DIENTE SANO"; }
+            if (text == "X") { descripcion = "EXTRACCION INDICADA"; }
+            if (text == "*") { descripcion = "CARIES"; }
+            if (text == "=") { descripcion = "REMANENTE RADICULAR"; }
+            if (text == "ME") { descripcion = "OBTURACION CON AMALGAMA/RESINA"; }
+            if (text == "**") { descripcion = "OBTURACIÓN TEMPORAL"; }
+            if (text == "S") { descripcion = "SELLANTE"; }
+            if (text == "RD") { descripcion = "RESTAURACION DESBORDANTE"; }
+            if (text == "~") { descripcion = "FRACTURA"; }
+            if (text == "^") { descripcion = "ALIMENTOS IMPACTADOS CONTACTO ABIERTO"; }
+            if (text == "][") { descripcion = "DIASTEMA"; }
+            if (text == "ABF") { descripcion = "SUPERFICIE DESGASTADA"; }
+            if (text == "↑") { descripcion = "INTRUSION"; }
+            if (text == "↓") { descripcion = "EXTRUSIÓN"; }
+            if (text == ">") { descripcion = "GIROVERSION"; }
+            if (text == "→") { descripcion = "MIGRACION"; }
+            if (text == "<>") { descripcion = "TRANSPOSICIÓN DENTAL"; }
+            if (text == "#") { descripcion = "SUPERNUMERARIO"; }
+            if (text == "//") { descripcion = "COMPROMISO DE FURCA"; }
+            if (text == "MAC") { descripcion = "MACRODONCIA"; }
+            if (text == "MIC") { descripcion = "MICRODONCIA"; }
+            if (text == "M") { descripcion = "MOVILIDAD"; }
+            if (text == "IMP") { descripcion = "IMPLANTE"; }
+            if (text == "TC") { descripcion = "TRATAMIENTO PULPAR"; }
+            return descripcion;
         }
         /// <summary>
         /// Sets a label's symbol and its colour from a fixed table. For example, "X" gives blue and

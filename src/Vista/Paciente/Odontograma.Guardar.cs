@@ -26,11 +26,11 @@ namespace ClinicaDental.Vista.Paciente
 
             // Only the boolean result reaches the user. Any detail about why the update failed is
             // not shown on this screen.
-            bool estado = OdontogramaControlador.Instancia.UpdateOdontograma(o);
+            bool result = OdontogramaControlador.Instancia.UpdateOdontograma(o);
 
             // The buttons keep their state on an update, whether it succeeds or fails. That way
             // the user can edit again and resave.
-            if (estado)
+            if (result)
             {
                 Msg("Editado correcto", Alert.T.OK);
             }
@@ -311,9 +311,9 @@ namespace ClinicaDental.Vista.Paciente
 
             // The save is attempted only once per click. A false result leaves the screen
             // unchanged so the user can retry.
-            bool estado = OdontogramaControlador.Instancia.GuardarOdontograma(o);
+            bool result = OdontogramaControlador.Instancia.GuardarOdontograma(o);
 
-            if (estado)
+            if (result)
             {
                 Msg("Correcto", Alert.T.OK);
                 // After a successful save, saving is turned off and Guardar is turned on. Later

@@ -429,12 +429,11 @@ namespace ClinicaDental.Vista.Paciente
         /// </summary>
         private void estado()
         {
-            string cadena = "";
             // Each line ends with "\n" followed by Environment.NewLine. A TextBox breaks lines
             // only on the full "\r\n" pair. On Windows the bare "\n" is therefore not a break, and
             // each tooth ends up on its own line through Environment.NewLine alone. The heading
             // lines add one more Environment.NewLine, which leaves a blank line between quadrants.
-            cadena = "Izquierda Arriba \n" + $"{Environment.NewLine}"+ $"{Environment.NewLine}"
+            string cadena = "Izquierda Arriba \n" + $"{Environment.NewLine}"+ $"{Environment.NewLine}"
                  + "11. " + comprobar(lb_11.Text) + "\n"+ $"{Environment.NewLine}"
                  + "12. " + comprobar(lb_12.Text) + "\n" + $"{Environment.NewLine}"
                  + "13. " + comprobar(lb_13.Text) + "\n" + $"{Environment.NewLine}"

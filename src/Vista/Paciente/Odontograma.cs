@@ -26,41 +26,41 @@ namespace ClinicaDental.Vista.Paciente
         /// </summary>
         private string comprobar(string text)
         {
-            string input = "";
+            string descripcion = "";
 
-            if (text == "_") { input = "_"; } //borrar
-            if (text == "-") { input = "EDÉNTULO TOTAL"; }
-            if (text == "/") { input = "DIENTE AUSENTE"; }
-            if (text == "☺") { input = "DIENTE SANO"; }
-            if (text == "+") { input = "DIENTE IMPACTADO"; }
-            if (text == "X") { input = "EXTRACCION INDICADA"; }
-            if (text == "*") { input = "CARIES"; }
-            if (text == "=") { input = "REMANENTE RADICULAR"; }
+            if (text == "_") { descripcion = "_"; } //borrar
+            if (text == "-") { descripcion = "EDÉNTULO TOTAL"; }
+            if (text == "/") { descripcion = "DIENTE AUSENTE"; }
+            if (text == "☺") { descripcion = "DIENTE SANO"; }
+            if (text == "+") { descripcion = "DIENTE IMPACTADO"; }
+            if (text == "X") { descripcion = "EXTRACCION INDICADA"; }
+            if (text == "*") { descripcion = "CARIES"; }
+            if (text == "=") { descripcion = "REMANENTE RADICULAR"; }
             // Both amalgam and resin fillings use "ME", so this one description covers both. Only
             // the label's colour tells them apart.
-            if (text == "ME") { input = "OBTURACION CON AMALGAMA/RESINA"; }
-            if (text == "**") { input = "OBTURACIÓN TEMPORAL"; }
-            if (text == "S") { input = "SELLANTE"; }
-            if (text == "RD") { input = "RESTAURACION DESBORDANTE"; }
-            if (text == "~") { input = "FRACTURA"; }
-            if (text == "^") { input = "ALIMENTOS IMPACTADOS CONTACTO ABIERTO"; }
-            if (text == "][") { input = "DIASTEMA"; }
-            if (text == "ABF") { input = "SUPERFICIE DESGASTADA"; }
-            if (text == "↑") { input = "INTRUSION"; }
-            if (text == "↓") { input = "EXTRUSIÓN"; }
-            if (text == ">") { input = "GIROVERSION"; }
-            if (text == "→") { input = "MIGRACION"; }
-            if (text == "<>") { input = "TRANSPOSICIÓN DENTAL"; }
-            if (text == "#") { input = "SUPERNUMERARIO"; }
-            if (text == "//") { input = "COMPROMISO DE FURCA"; }
-            if (text == "MAC") { input = "MACRODONCIA"; }
-            if (text == "MIC") { input = "MICRODONCIA"; }
-            if (text == "M") { input = "MOVILIDAD"; }
-            if (text == "IMP") { input = "IMPLANTE"; }
+            if (text == "ME") { descripcion = "OBTURACION CON AMALGAMA/RESINA"; }
+            if (text == "**") { descripcion = "OBTURACIÓN TEMPORAL"; }
+            if (text == "S") { descripcion = "SELLANTE"; }
+            if (text == "RD") { descripcion = "RESTAURACION DESBORDANTE"; }
+            if (text == "~") { descripcion = "FRACTURA"; }
+            if (text == "^") { descripcion = "ALIMENTOS IMPACTADOS CONTACTO ABIERTO"; }
+            if (text == "][") { descripcion = "DIASTEMA"; }
+            if (text == "ABF") { descripcion = "SUPERFICIE DESGASTADA"; }
+            if (text == "↑") { descripcion = "INTRUSION"; }
+            if (text == "↓") { descripcion = "EXTRUSIÓN"; }
+            if (text == ">") { descripcion = "GIROVERSION"; }
+            if (text == "→") { descripcion = "MIGRACION"; }
+            if (text == "<>") { descripcion = "TRANSPOSICIÓN DENTAL"; }
+            if (text == "#") { descripcion = "SUPERNUMERARIO"; }
+            if (text == "//") { descripcion = "COMPROMISO DE FURCA"; }
+            if (text == "MAC") { descripcion = "MACRODONCIA"; }
+            if (text == "MIC") { descripcion = "MICRODONCIA"; }
+            if (text == "M") { descripcion = "MOVILIDAD"; }
+            if (text == "IMP") { descripcion = "IMPLANTE"; }
             // Both pulp-treatment menu entries write "TC", so one description covers them. Their
             // state is carried only by the colour.
-            if (text == "TC") { input = "TRATAMIENTO PULPAR"; }
-            return input;
+            if (text == "TC") { descripcion = "TRATAMIENTO PULPAR"; }
+            return descripcion;
         }
         /// <summary>
         /// Writes a symbol onto a tooth label and picks its colour from the symbol alone. It cannot
@@ -197,7 +197,7 @@ namespace ClinicaDental.Vista.Paciente
                     foreach (var item in OdontogramaControlador.Instancia.MostrarTablaColores())
                     {
                         mis = new MenuItem();
-                        mis.Text = item.TablaDescripcion; ;
+                        mis.Text = item.TablaDescripcion;
                         // The colour name travels in Tag because aplicarColor takes it from there,
                         // not from the visible description.
                         mis.Tag = item.TablaColor.ToString();
@@ -632,8 +632,8 @@ namespace ClinicaDental.Vista.Paciente
                         TablaColor = idSeleccionado
                     };
 
-                    bool x = OdontogramaControlador.Instancia.EliminarTablaColores(m);
-                    if (x)
+                    bool eliminado = OdontogramaControlador.Instancia.EliminarTablaColores(m);
+                    if (eliminado)
                     {
                         Msg("Eliminado correctamente...", Alert.T.OK);
                         // The grid is reloaded only when the controller reports success. On

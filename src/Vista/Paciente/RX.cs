@@ -79,8 +79,7 @@ namespace ClinicaDental.Vista.Paciente
 
         public void VerFoto()
         {
-            string folder = "";
-            folder += Constantes.crearFolder(Constantes.rutaimg);
+            string folder = Constantes.crearFolder(Constantes.rutaimg);
 
             string foto1 = folder + "\\foto_" + formatoFecha.Trim() + "_" + lb_id.Text + ".png";
             if (foto1 == string.Empty || foto1 == null)
@@ -106,7 +105,6 @@ namespace ClinicaDental.Vista.Paciente
                         try
                         {
                             foto.Image = Image.FromFile(Ruta(Constantes.rutaimg + item.nombre));
-                            Image buscar = foto.Image = Image.FromFile(Ruta(Constantes.rutaimg + item.nombre));
                             btnEditarImagen.Enabled = true;
                         }
                         catch (Exception x)
@@ -160,8 +158,7 @@ namespace ClinicaDental.Vista.Paciente
 
             try
             {
-                string folder = "";
-                folder += Constantes.crearFolder(Constantes.rutaimg);
+                string folder = Constantes.crearFolder(Constantes.rutaimg);
                 string urlCompleta = folder + "\\foto_" + formatoFecha.Trim() + "_" + lb_id.Text + ".png";
 
                 foto.Image.Save(Ruta(urlCompleta), ImageFormat.Png);
@@ -173,9 +170,9 @@ namespace ClinicaDental.Vista.Paciente
                     nombre = "\\foto_" + formatoFecha.Trim() + "_" + lb_id.Text + ".png"
                 };
 
-                bool cat = PlacaControlador.Instancia.GuardarPlacas(nuevo);
+                bool result = PlacaControlador.Instancia.GuardarPlacas(nuevo);
 
-                if (cat)
+                if (result)
                 {
                     Msg("Correcto", Alert.T.OK);
                     VerFoto();
@@ -200,9 +197,9 @@ namespace ClinicaDental.Vista.Paciente
                     nombre = "\\foto_" + formatoFecha.Trim() + "_" + lb_id.Text + ".png"
                 };
 
-                bool cat = PlacaControlador.Instancia.GuardarPlacas(nuevo);
+                bool result = PlacaControlador.Instancia.GuardarPlacas(nuevo);
 
-                if (cat)
+                if (result)
                 {
                     Msg("Correcto!!", Alert.T.OK);
 
@@ -234,8 +231,7 @@ namespace ClinicaDental.Vista.Paciente
         {
             try
             {
-                string folder = "";
-                folder += Constantes.crearFolder(Constantes.rutaimg);
+                string folder = Constantes.crearFolder(Constantes.rutaimg);
                 string ruta = folder + lbURLimg.Text;
                 Process.Start(ruta);
             }
@@ -249,8 +245,7 @@ namespace ClinicaDental.Vista.Paciente
         {
             try
             {
-                string folder = "";
-                folder += Constantes.crearFolder(Constantes.rutaimg);
+                string folder = Constantes.crearFolder(Constantes.rutaimg);
 
                 string foto1 = folder + "\\foto_" + formatoFecha.Trim() + "_" + lb_id.Text + ".png";
                 if (foto1 == string.Empty || foto1 == null)
@@ -281,8 +276,7 @@ namespace ClinicaDental.Vista.Paciente
         {
             try
             {
-                string folder = "";
-                folder += Constantes.crearFolder(Constantes.rutaimg);
+                string folder = Constantes.crearFolder(Constantes.rutaimg);
 
                 string foto1 = folder + "\\foto_" + formatoFecha.Trim() + "_" + lb_id.Text + ".png";
                 if (foto1 == string.Empty || foto1 == null)
@@ -325,9 +319,9 @@ namespace ClinicaDental.Vista.Paciente
                         nombre = fotoSeleccionado
                     };
 
-                    bool cat = PlacaControlador.Instancia.EliminarPlacas(nuevo);
+                    bool result = PlacaControlador.Instancia.EliminarPlacas(nuevo);
 
-                    if (cat)
+                    if (result)
                     {
                         Msg("Foto eliminada correctamente...", Alert.T.OK);
                         VerFoto();

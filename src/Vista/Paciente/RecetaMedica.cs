@@ -37,12 +37,11 @@ namespace ClinicaDental.Vista.Paciente
                 // The new ids count the seconds since 2000, so an id never comes back later and
                 // Convert.ToInt32 in GuardarReceta can parse it until 2068; a second form opened
                 // in the same second takes the next id.
-                int d = Math.Max((int)(DateTime.Now - new DateTime(2000, 1, 1)).TotalSeconds, ultimoId + 1);
-                ultimoId = d;
-                String p = DateTime.Now.ToString("dd/MM/yyyy");
-                lbIDConsulta.Text = Convert.ToString(d);
-                lbIDPaciente.Text = Convert.ToString(d);
-                txtFecha.Text = Convert.ToString(p);
+                int nuevoId = Math.Max((int)(DateTime.Now - new DateTime(2000, 1, 1)).TotalSeconds, ultimoId + 1);
+                ultimoId = nuevoId;
+                lbIDConsulta.Text = Convert.ToString(nuevoId);
+                lbIDPaciente.Text = Convert.ToString(nuevoId);
+                txtFecha.Text = DateTime.Now.ToString("dd/MM/yyyy");
                 this.Msg("Escriba los datos del paciente", Alert.T.Info);
             }
             else
@@ -210,13 +209,11 @@ namespace ClinicaDental.Vista.Paciente
         /// </summary>
         public void PDF()
         {
-            String url = "";
-            //Creres carpeta en caso de que no exista
-            url += Modelo.Constantes.crearFolder(Modelo.Constantes.rutaPDF + "\\Recetas");
+            //Crea la carpeta en caso de que no exista
+            String url = Modelo.Constantes.crearFolder(Modelo.Constantes.rutaPDF + "\\Recetas");
             string pdfTemplate = url + "\\Plantilla\\RecetaEditable.pdf";
-            string inputPdfPath = pdfTemplate;
             string newFile = url + "\\" + "Receta_" + lbIDConsulta.Text + ".pdf";
-            PdfReader reader = new PdfReader(inputPdfPath);
+            PdfReader reader = new PdfReader(pdfTemplate);
             FileStream salida = new FileStream(newFile, FileMode.Create);
             PdfStamper pdfStamper = new PdfStamper(reader, salida);
             AcroFields pdfFormFields = pdfStamper.AcroFields;
