@@ -12,7 +12,7 @@ namespace ClinicaDental.Vista.Paciente
 {
     public partial class Odonto : Form, IForm
     {
-        //Para las funcion es de menu
+        //Para las funciones de menu
         private string comprobar(string text)
         {
             // Unknown symbols return an empty string. "_" returns itself rather than a
@@ -49,7 +49,7 @@ namespace ClinicaDental.Vista.Paciente
             return descripcion;
         }
         /// <summary>
-        /// Sets a label's symbol and its colour from a fixed table. For example, "X" gives blue and
+        /// Sets a label's symbol and its colour from a fixed table. For example, "X" gives red and
         /// "☺" gives green.
         /// </summary>
         private void dientes(Label lb, string text) {

@@ -383,7 +383,7 @@ namespace ClinicaDental.Vista.Paciente
             lb.ForeColor = Color.Black;
         }
         
-        #region al clicked........
+        #region Buttons
         /// <summary>
         /// Each surface button forwards its mouse event and itself to menuB. The second argument
         /// must be the button that was clicked, or the mark lands on a different surface. Passing e

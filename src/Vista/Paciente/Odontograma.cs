@@ -754,8 +754,6 @@ namespace ClinicaDental.Vista.Paciente
             else { Msg("Selecciona un color", Alert.T.Aviso); }
             MostrarTablaColores();
         }
-        //NUEVOS METODOS
-        //NUEVOS METODOS
         private void Odontograma_Load(object sender, EventArgs e)
         {
             quitarFondo();
